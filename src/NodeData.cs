@@ -1,0 +1,59 @@
+namespace com.soltalin.BaseForm
+{
+    /// <summary>
+    /// Plain mutable holder with public fields and no validation: nothing here links
+    /// nParentDictCode to an existing node or keeps nDictLevel consistent with the parent, so
+    /// callers building or editing the tree must keep those in agreement themselves.
+    /// </summary>
+    public class NodeData
+    {
+        /// <summary>
+        /// 节点代码
+        /// </summary>
+        public int nDictoCode;
+        /// <summary>
+        /// 节点名称
+        /// </summary>
+        public string sDictName;
+        /// <summary>
+        /// 简写
+        /// </summary>
+        public string sDictAbbr;
+        /// <summary>
+        /// 父层代码
+        /// </summary>
+        public int nParentDictCode;
+        /// <summary>
+        /// 一级(关键词典)
+        /// </summary>
+        public int nIsKeyDict;
+        /// <summary>
+        /// 系统
+        /// </summary>
+        public int nIsSysDict;
+        /// <summary>
+        /// 病历的位置
+        /// </summary>
+        public int nDictPosition;
+        /// <summary>
+        /// 节点层级
+        /// </summary>
+        public int nDictLevel;
+        /// <summary>
+        /// 节点序号
+        /// </summary>
+        public int nDictIndex;
+        /// <summary>
+        /// 字段类型
+        /// </summary>
+        public string sFieldType;
+        /// <summary>
+        /// 计量单位
+        /// </summary>
+        public string sFieldUnit;
+        /// <summary>
+        /// 默认值
+        /// </summary>
+        public string sFieldDefaultValue;
+    }
+}
