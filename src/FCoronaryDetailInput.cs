@@ -28,7 +28,7 @@ namespace com.soltalin.BaseForm
                 sCoronaryDetailIndex = "-1";
             m_sCoronaryIndex = sCoronaryIndex;
             m_sCoronaryDetailIndex = sCoronaryDetailIndex;
-            if (edit_Mode == Edit_Mode.Add )
+            if (edit_Mode == Edit_Mode.AddNew )
             {
                 CbBbbw.Text = "";
                 TbXzcd.Text="";
@@ -125,15 +125,15 @@ namespace com.soltalin.BaseForm
             // The index starts at -1 so the pre-increment fills slot 0 first. nFieldIndex+1 is
             // then the filled count.
             int nFieldIndex = -1;
-            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("CoronaryIndex",m_sCoronaryIndex,SQLDBBase.FieldDataType.Int);
-            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("bbbw",CbBbbw.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("bbtd",CbBbtd.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("Timi",CbTimi.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("Bbfx",CbBbfx.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Fzxg",CbFzxg.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Jrzl",CbJrzl.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Jwzj",CbJwzj.Text,SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Jwzjlx",CbJwzjlx.Text,SQLDBBase.FieldDataType.VarChar);
+            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("CoronaryIndex",m_sCoronaryIndex,SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("bbbw",CbBbbw.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("bbtd",CbBbtd.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("Timi",CbTimi.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex] =new SQLDBBase.FieldDataItem("Bbfx",CbBbfx.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Fzxg",CbFzxg.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Jrzl",CbJrzl.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Jwzj",CbJwzj.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Jwzjlx",CbJwzjlx.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
             // Clyj is rebuilt from the controls on every save. If no radio is checked, the loaded
             // text stays, and an empty text stops the save further down.
             if (RbDelayedPCI.Checked) 
@@ -235,7 +235,7 @@ namespace com.soltalin.BaseForm
             }
  
 
-            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Clyj",TbClyj.Text,SQLDBBase.FieldDataType.VarChar);
+            records[++nFieldIndex]=new SQLDBBase.FieldDataItem("Clyj",TbClyj.Text,SQLDBBase.FieldDataType.TYPE_TEXT);
             float val1=0,val2=0,val3=0,val4=0;
             try
             {
@@ -252,7 +252,7 @@ namespace com.soltalin.BaseForm
                         MessageBox.Show("狭窄部位数范围下限不能大于上限");
                         return;
                     }
-                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Xzcd", "区间", SQLDBBase.FieldDataType.VarChar);
+                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Xzcd", "区间", SQLDBBase.FieldDataType.TYPE_TEXT);
                 }
                 else if (sel.Length == 1)
                 {
@@ -260,7 +260,7 @@ namespace com.soltalin.BaseForm
                     // A single value is stored as both bounds: "40" gives 40 and 40.
                     val2 = val1;
 
-                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Xzcd", "数值", SQLDBBase.FieldDataType.VarChar);
+                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Xzcd", "数值", SQLDBBase.FieldDataType.TYPE_TEXT);
                 }
                 else
                 {
@@ -286,14 +286,14 @@ namespace com.soltalin.BaseForm
                 {
                     val3 = Convert.ToSingle(sel2[0]);
                     val4 = Convert.ToSingle(sel2[1]);
-                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Bbcd", "区间", SQLDBBase.FieldDataType.VarChar);
+                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Bbcd", "区间", SQLDBBase.FieldDataType.TYPE_TEXT);
                 }
                 else if (sel2.Length == 1)
                 {
                     val3 = Convert.ToSingle(sel2[0]);
                     val4 = val3;
 
-                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Bbcd", "数值", SQLDBBase.FieldDataType.VarChar);
+                    records[++nFieldIndex] = new SQLDBBase.FieldDataItem("Bbcd", "数值", SQLDBBase.FieldDataType.TYPE_TEXT);
                 }
                 else
                 {
@@ -313,13 +313,13 @@ namespace com.soltalin.BaseForm
             }
             // These are added only after both boxes parsed. Every early return above leaves the
             // database untouched.
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("XzcdValue1", val1, SQLDBBase.FieldDataType.Float);
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("XzcdValue2", val2, SQLDBBase.FieldDataType.Float);
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("BbcdValue1", val3, SQLDBBase.FieldDataType.Float);
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("BbcdValue2", val4, SQLDBBase.FieldDataType.Float);
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordCode", SysData.UserCode, SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordName", SysData.UserName, SQLDBBase.FieldDataType.VarChar);
-            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordDate", DateTime.Now, SQLDBBase.FieldDataType.DateTime);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("XzcdValue1", val1, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("XzcdValue2", val2, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("BbcdValue1", val3, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("BbcdValue2", val4, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordCode", SysData.UserCode, SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordName", SysData.UserName, SQLDBBase.FieldDataType.TYPE_TEXT);
+            records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordDate", DateTime.Now, SQLDBBase.FieldDataType.TYPE_DATE_TIME);
 
             // "-1" means a new lesion. Only an update adds DetailIndex, appended after every other
             // field.
@@ -333,7 +333,7 @@ namespace com.soltalin.BaseForm
             }
             else
             {
-                records[++nFieldIndex] = new SQLDBBase.FieldDataItem("DetailIndex", m_sCoronaryDetailIndex, SQLDBBase.FieldDataType.Int);
+                records[++nFieldIndex] = new SQLDBBase.FieldDataItem("DetailIndex", m_sCoronaryDetailIndex, SQLDBBase.FieldDataType.TYPE_NUMERIC);
                 if (SQLDBBase.UpdateRecord("CoronaryDetail", nFieldIndex+1, records) == 1)
                 {
                     

@@ -227,33 +227,33 @@ namespace com.soltalin.BaseForm
                 // The same array is reused for each ticked row. The counter restarts at -1, so
                 // every insert overwrites slots 0 to 19.
                 iField = -1;
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("CoronaryDetailIndex", m_nCoronaryDetailIndex.ToString(), SQLDBBase.FieldDataType.LongInteger);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentType", DgvEquipment["EquipmentType", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentName", DgvEquipment["EquipmentName", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Category", DgvEquipment["Category", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Brand", DgvEquipment["Brand", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Provider", DgvEquipment["Provider", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Country", DgvEquipment["Country", i].Value, SQLDBBase.FieldDataType.String);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("CoronaryDetailIndex", m_nCoronaryDetailIndex.ToString(), SQLDBBase.FieldDataType.TYPE_NUMERIC);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentType", DgvEquipment["EquipmentType", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentName", DgvEquipment["EquipmentName", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Category", DgvEquipment["Category", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Brand", DgvEquipment["Brand", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Provider", DgvEquipment["Provider", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Country", DgvEquipment["Country", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
                 // A new link always starts at quantity 1, marked 成功, with zero pressures and
                 // release time and an empty note, whatever the booked Number is. The second dialog
                 // edits these values afterwards.
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Number", "1", SQLDBBase.FieldDataType.LongInteger);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("source", DgvEquipment["source", i].Value, SQLDBBase.FieldDataType.String);        
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("MainBarCode", DgvEquipment["MainBarCode", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("BatchCode", DgvEquipment["BatchCode", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("ExpireDate", DgvEquipment["ExpireDate", i].Value, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("RecordCode", SysData.UserCode, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("RecordName", SysData.UserName, SQLDBBase.FieldDataType.String);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sysfcg", "成功", SQLDBBase.FieldDataType.String);                        
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zxyl", "0", SQLDBBase.FieldDataType.Float);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zdyl", "0", SQLDBBase.FieldDataType.Float);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sfsj", "0", SQLDBBase.FieldDataType.Float);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("bz", "", SQLDBBase.FieldDataType.String);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Number", "1", SQLDBBase.FieldDataType.TYPE_NUMERIC);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("source", DgvEquipment["source", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);        
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("MainBarCode", DgvEquipment["MainBarCode", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("BatchCode", DgvEquipment["BatchCode", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("ExpireDate", DgvEquipment["ExpireDate", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("RecordCode", SysData.UserCode, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("RecordName", SysData.UserName, SQLDBBase.FieldDataType.TYPE_TEXT);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sysfcg", "成功", SQLDBBase.FieldDataType.TYPE_TEXT);                        
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zxyl", "0", SQLDBBase.FieldDataType.TYPE_NUMERIC);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zdyl", "0", SQLDBBase.FieldDataType.TYPE_NUMERIC);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sfsj", "0", SQLDBBase.FieldDataType.TYPE_NUMERIC);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("bz", "", SQLDBBase.FieldDataType.TYPE_TEXT);
 
                 // Every ticked row must carry a value in the hidden EquipmentIndex column, or
                 // ToString is called on null.
                 string sCoronaryEquipmentIndex=DgvEquipment.Rows[i].Cells["EquipmentIndex"].Value.ToString(); 
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentIndex", sCoronaryEquipmentIndex, SQLDBBase.FieldDataType.LongInteger);
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentIndex", sCoronaryEquipmentIndex, SQLDBBase.FieldDataType.TYPE_NUMERIC);
 
 
                 // A row whose insert does not return 1 is passed over without notice. The loop

@@ -89,21 +89,21 @@ namespace com.soltalin.BaseForm
             // Pre-increment from -1 fills slot 0 first. After 15 fields nPosField is 14, giving a
             // count of 15.
             int nPosField = -1;
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("AccessionNumber", SysData.AccessionNumber, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("gmysx", CbGmysx.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("jxgm", CbJxgm.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("czxg", CbCzxg.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("Cabgs", CbCabgs.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("gmjd", CbGmjd.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("shzd", CbShzd.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("bgsj", TbBgsj.Text, SQLDBBase.FieldDataType.Float);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("fsjl", TbFsjl.Text, SQLDBBase.FieldDataType.Float);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("bfz", CbBfz.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("bhff", CbBhff.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("zhidong", CbZhidong.Text, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("RecordCode", SysData.UserCode, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("RecordName", SysData.UserName, SQLDBBase.FieldDataType.StrType);
-            aField[++nPosField] = new SQLDBBase.FieldDataItem("RecordDate", DateTime.Now, SQLDBBase.FieldDataType.DateTimeType);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("AccessionNumber", SysData.AccessionNumber, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("gmysx", CbGmysx.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("jxgm", CbJxgm.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("czxg", CbCzxg.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("Cabgs", CbCabgs.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("gmjd", CbGmjd.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("shzd", CbShzd.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("bgsj", TbBgsj.Text, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("fsjl", TbFsjl.Text, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("bfz", CbBfz.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("bhff", CbBhff.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("zhidong", CbZhidong.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("RecordCode", SysData.UserCode, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("RecordName", SysData.UserName, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aField[++nPosField] = new SQLDBBase.FieldDataItem("RecordDate", DateTime.Now, SQLDBBase.FieldDataType.TYPE_DATE_TIME);
 
             if (SQLDBBase.RecordExists("select * from Coronary where CoronaryIndex =" + m_nCoronaryIndex.ToString()) == false)
             {
@@ -119,7 +119,7 @@ namespace com.soltalin.BaseForm
             else
             {
                 // The key is appended only here, so an insert never supplies CoronaryIndex.
-                aField[++nPosField] = new SQLDBBase.FieldDataItem("CoronaryIndex", m_nCoronaryIndex.ToString(), SQLDBBase.FieldDataType.Numeric);
+                aField[++nPosField] = new SQLDBBase.FieldDataItem("CoronaryIndex", m_nCoronaryIndex.ToString(), SQLDBBase.FieldDataType.TYPE_NUMERIC);
                 if (SQLDBBase.UpdateRecord("Coronary", nPosField + 1, aField) == 1)
                 {
                     MessageBox.Show("冠脉造影更新成功");

@@ -372,15 +372,15 @@ namespace com.soltalin.BaseForm
                 // nine fields leave j at 8, so the count is 9.
                 FieldDataItem[] data = new FieldDataItem[15];
                 int j = -1;
-                data[++j] = new FieldDataItem("DictName", nodeData.sDictName, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("DictAbbr", nodeData.sDictAbbr, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("DictPosition", nodeData.nDictPosition, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("IsKeyDict", nodeData.nIsKeyDict, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("IsSysDict", nodeData.nIsSysDict, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("ParentDictCode", nodeData.nParentDictCode, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("FieldDefaultValue", nodeData.sFieldDefaultValue, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("FieldType", nodeData.sFieldType, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("FieldUnit", nodeData.sFieldUnit, FieldDataType.SQL_CHAR);
+                data[++j] = new FieldDataItem("DictName", nodeData.sDictName, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("DictAbbr", nodeData.sDictAbbr, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("DictPosition", nodeData.nDictPosition, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("IsKeyDict", nodeData.nIsKeyDict, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("IsSysDict", nodeData.nIsSysDict, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("ParentDictCode", nodeData.nParentDictCode, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("FieldDefaultValue", nodeData.sFieldDefaultValue, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("FieldType", nodeData.sFieldType, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("FieldUnit", nodeData.sFieldUnit, FieldDataType.TYPE_TEXT);
                 if (SQLDBBase.InsertRecord("pub_Dict", j + 1, data) == 1)
                 {
                     TreeNode curNode = tvDict.SelectedNode.Nodes.Add(nodeData.sDictName);
@@ -407,17 +407,17 @@ namespace com.soltalin.BaseForm
                 SetNodeData(ref nodeData);
                 FieldDataItem[] data = new FieldDataItem[15];
                 int j = -1;
-                data[++j] = new FieldDataItem("DictName", nodeData.sDictName, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("DictAbbr", nodeData.sDictAbbr, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("DictPosition", nodeData.nDictPosition, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("IsKeyDict", nodeData.nIsKeyDict, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("IsSysDict", nodeData.nIsSysDict, FieldDataType.SQL_INTEGER);
-                data[++j] = new FieldDataItem("FieldDefaultValue", nodeData.sFieldDefaultValue, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("FieldType", nodeData.sFieldType, FieldDataType.SQL_CHAR);
-                data[++j] = new FieldDataItem("FieldUnit", nodeData.sFieldUnit, FieldDataType.SQL_CHAR);
+                data[++j] = new FieldDataItem("DictName", nodeData.sDictName, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("DictAbbr", nodeData.sDictAbbr, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("DictPosition", nodeData.nDictPosition, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("IsKeyDict", nodeData.nIsKeyDict, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("IsSysDict", nodeData.nIsSysDict, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("FieldDefaultValue", nodeData.sFieldDefaultValue, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("FieldType", nodeData.sFieldType, FieldDataType.TYPE_TEXT);
+                data[++j] = new FieldDataItem("FieldUnit", nodeData.sFieldUnit, FieldDataType.TYPE_TEXT);
                 // DictCode goes after the edited fields. ParentDictCode is not in this list, so an
                 // edit never moves an entry to another parent.
-                data[++j] = new FieldDataItem("DictCode", nodeData.nDictoCode, FieldDataType.SQL_INTEGER);
+                data[++j] = new FieldDataItem("DictCode", nodeData.nDictoCode, FieldDataType.TYPE_NUMERIC);
                 if (SQLDBBase.UpdateRecord("pub_Dict", j + 1, data) == 1)
                 {
                     tvDict.SelectedNode.Text = nodeData.sDictName;

@@ -208,22 +208,22 @@ namespace com.soltalin.BaseForm
                         FieldDataItem[] _Records = new FieldDataItem[18];
 
                         int n = -1;
-                        _Records[++n] = new FieldDataItem("EquipmentName", dt.Rows[0]["EquipmentName"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("EquipmentType", dt.Rows[0]["EquipmentType"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("Category", dt.Rows[0]["Category"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("Brand", dt.Rows[0]["Brand"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("Provider", dt.Rows[0]["Provider"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("Price", dt.Rows[0]["Price"].ToString(), FieldDataType.DOUBLE);
+                        _Records[++n] = new FieldDataItem("EquipmentName", dt.Rows[0]["EquipmentName"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("EquipmentType", dt.Rows[0]["EquipmentType"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("Category", dt.Rows[0]["Category"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("Brand", dt.Rows[0]["Brand"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("Provider", dt.Rows[0]["Provider"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("Price", dt.Rows[0]["Price"].ToString(), FieldDataType.TYPE_NUMERIC);
                         // Local catalogue entries are always saved with quantity 1 and an empty
                         // batch code.
-                        _Records[++n] = new FieldDataItem("Number", "1", FieldDataType.INTEGER);
-                        _Records[++n] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("Source", "本地耗材库", FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("ExpiryDate", dt.Rows[0]["ExpiryDate"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("MainBarCode", dt.Rows[0]["MainBarCode"].ToString(), FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("BatchCode", "", FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.STRING);
-                        _Records[++n] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.STRING);
+                        _Records[++n] = new FieldDataItem("Number", "1", FieldDataType.TYPE_NUMERIC);
+                        _Records[++n] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("Source", "本地耗材库", FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("ExpiryDate", dt.Rows[0]["ExpiryDate"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("MainBarCode", dt.Rows[0]["MainBarCode"].ToString(), FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("BatchCode", "", FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.TYPE_TEXT);
+                        _Records[++n] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.TYPE_TEXT);
 
                         int result = pubFunc.InsertRecord("CISEquipment", n + 1, _Records);
                         if (result == 1)
@@ -286,20 +286,20 @@ namespace com.soltalin.BaseForm
 
                     FieldDataItem[] _Records = new FieldDataItem[18];
                     int n = -1;
-                    _Records[++n] = new FieldDataItem("EquipmentName", TbEquipmentName.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("EquipmentType", TbEquipmentType.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("Category", TbCategory.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("Brand", TbBrand.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("Provider", TbProvider.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("Price", TbPrice.Text, FieldDataType.DOUBLE);
-                    _Records[++n] = new FieldDataItem("source", "医院耗材库", FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("ExpiryDate", dt1.Rows[0]["ExpiryDate"].ToString(), FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("Number", TbNumber.Text, FieldDataType.INTEGER);
-                    _Records[++n] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("MainBarCode", TbMainBarCode.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("BatchCode", TbBatchCode.Text, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.STRING);
-                    _Records[++n] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.STRING);
+                    _Records[++n] = new FieldDataItem("EquipmentName", TbEquipmentName.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("EquipmentType", TbEquipmentType.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("Category", TbCategory.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("Brand", TbBrand.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("Provider", TbProvider.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("Price", TbPrice.Text, FieldDataType.TYPE_NUMERIC);
+                    _Records[++n] = new FieldDataItem("source", "医院耗材库", FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("ExpiryDate", dt1.Rows[0]["ExpiryDate"].ToString(), FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("Number", TbNumber.Text, FieldDataType.TYPE_NUMERIC);
+                    _Records[++n] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("MainBarCode", TbMainBarCode.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("BatchCode", TbBatchCode.Text, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.TYPE_TEXT);
+                    _Records[++n] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.TYPE_TEXT);
 
                     // Only a result of 1 clears and refreshes. Otherwise the entered codes stay in
                     // place for another try.
@@ -363,19 +363,19 @@ namespace com.soltalin.BaseForm
             // the 18.
             FieldDataItem[] _Records = new FieldDataItem[18];
             int j = -1;
-            _Records[++j] = new FieldDataItem("EquipmentName", TbEquipmentName.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("EquipmentType", TbEquipmentType.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("Category", TbCategory.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("Brand", TbBrand.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("Provider", TbProvider.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("Price", TbPrice.Text, FieldDataType.DOUBLE);
-            _Records[++j] = new FieldDataItem("Number", TbNumber.Text, FieldDataType.INTEGER);
-            _Records[++j] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("MainBarCode", TbMainBarCode.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("BatchCode", TbBatchCode.Text, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.STRING);
-            _Records[++j] = new FieldDataItem("EquipmentID", TbEquipmentID.Text, FieldDataType.STRING);
+            _Records[++j] = new FieldDataItem("EquipmentName", TbEquipmentName.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("EquipmentType", TbEquipmentType.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("Category", TbCategory.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("Brand", TbBrand.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("Provider", TbProvider.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("Price", TbPrice.Text, FieldDataType.TYPE_NUMERIC);
+            _Records[++j] = new FieldDataItem("Number", TbNumber.Text, FieldDataType.TYPE_NUMERIC);
+            _Records[++j] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("MainBarCode", TbMainBarCode.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("BatchCode", TbBatchCode.Text, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.TYPE_TEXT);
+            _Records[++j] = new FieldDataItem("EquipmentID", TbEquipmentID.Text, FieldDataType.TYPE_TEXT);
 
             // An empty hidden index means a new row. Otherwise the row with that EquipmentIndex is
             // updated.
@@ -392,8 +392,8 @@ namespace com.soltalin.BaseForm
             {
                 // An update also stamps RecordDate with the current time, which moves the row to
                 // the end of the grid's date order.
-                _Records[++j] = new FieldDataItem("RecordDate", DateTime.Now, FieldDataType.DATETIME);
-                _Records[++j] = new FieldDataItem("EquipmentIndex", TbEquipmentIndex.Text, FieldDataType.INTEGER);
+                _Records[++j] = new FieldDataItem("RecordDate", DateTime.Now, FieldDataType.TYPE_DATE_TIME);
+                _Records[++j] = new FieldDataItem("EquipmentIndex", TbEquipmentIndex.Text, FieldDataType.TYPE_NUMERIC);
                 int result = pubFunc.UpdateRecord("CISEquipment", j + 1, _Records);
                 if (result == 1)
                 {

@@ -99,18 +99,18 @@ namespace com.soltalin.BaseForm
             SQLDBBase.FieldDataItem[] fieldDataItems = new SQLDBBase.FieldDataItem[15];
             int iField = -1;
 
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sysfcg", CbSysfcg.Text, SQLDBBase.FieldDataType.String);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sysfcg", CbSysfcg.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
             // float.ToString follows the current culture, e.g. 12.5 becomes "12,5" where a comma
             // is the decimal separator.
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zxyl", zxyl.ToString(), SQLDBBase.FieldDataType.Float);
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zdyl", zdyl.ToString(), SQLDBBase.FieldDataType.Float);
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sfsj", sfsj.ToString(), SQLDBBase.FieldDataType.Float);
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Number", TbNumber.Text, SQLDBBase.FieldDataType.LongInteger);
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("bz", TbBz.Text, SQLDBBase.FieldDataType.String);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zxyl", zxyl.ToString(), SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("zdyl", zdyl.ToString(), SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("sfsj", sfsj.ToString(), SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Number", TbNumber.Text, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("bz", TbBz.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
             
             
             
-            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("DetailIndex", m_sDetailIndex, SQLDBBase.FieldDataType.String);
+            fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("DetailIndex", m_sDetailIndex, SQLDBBase.FieldDataType.TYPE_TEXT);
             // The dialog closes with OK only when exactly one row was updated. Otherwise it stays
             // open with no message.
             if (SQLDBBase.UpdateRecord("CoronaryEquipmentDetail", iField + 1, fieldDataItems) == 1)

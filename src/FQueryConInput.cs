@@ -100,7 +100,7 @@ namespace com.soltalin.BaseForm
             this.treeView1.Nodes.Clear();
 
             string curDir = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
-            string path = "Query\\" + SysData.Param3;
+            string path = System.IO.Path.Combine("Query", SysData.Param3);
             // If the file under the Query folder is absent, the tree stays empty and nothing can
             // be chosen.
             if (System.IO.File.Exists(curDir + path))

@@ -153,14 +153,14 @@ namespace com.soltalin.BaseForm
             FieldDataItem[] fieldDataItemArray = new FieldDataItem[15];
             int index = -1;
 
-            fieldDataItemArray[++index] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.eString);
-            fieldDataItemArray[++index] = new FieldDataItem("FieldGroup", m_sDictAbbr, FieldDataType.eString);
-            fieldDataItemArray[++index] = new FieldDataItem("FieldAbbr", sFieldAbbr, FieldDataType.eString);
-            fieldDataItemArray[++index] = new FieldDataItem("FieldText", sText, FieldDataType.eString);
-            fieldDataItemArray[++index] = new FieldDataItem("ModifyCode", SysData.UserCode, FieldDataType.eString);
-            fieldDataItemArray[++index] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.eString);
-            fieldDataItemArray[++index] = new FieldDataItem("ModifyDate", DateTime.Now.ToString(), FieldDataType.eTime);
-            fieldDataItemArray[++index] = new FieldDataItem("RecordDate", DateTime.Now.ToString(), FieldDataType.eTime);
+            fieldDataItemArray[++index] = new FieldDataItem("AccessionNumber", SysData.AccessionNumber, FieldDataType.TYPE_TEXT);
+            fieldDataItemArray[++index] = new FieldDataItem("FieldGroup", m_sDictAbbr, FieldDataType.TYPE_TEXT);
+            fieldDataItemArray[++index] = new FieldDataItem("FieldAbbr", sFieldAbbr, FieldDataType.TYPE_TEXT);
+            fieldDataItemArray[++index] = new FieldDataItem("FieldText", sText, FieldDataType.TYPE_TEXT);
+            fieldDataItemArray[++index] = new FieldDataItem("ModifyCode", SysData.UserCode, FieldDataType.TYPE_TEXT);
+            fieldDataItemArray[++index] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.TYPE_TEXT);
+            fieldDataItemArray[++index] = new FieldDataItem("ModifyDate", DateTime.Now.ToString(), FieldDataType.TYPE_DATE_TIME);
+            fieldDataItemArray[++index] = new FieldDataItem("RecordDate", DateTime.Now.ToString(), FieldDataType.TYPE_DATE_TIME);
             // index + 1 counts the filled slots, 8 here, out of the 15 the array holds.
             SQLDBBase.InsertRecord("CISReportDetail", index + 1, fieldDataItemArray);
             // Moves the report from status 0 to 1 on an entry being added. Any other status is

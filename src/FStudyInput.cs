@@ -54,7 +54,7 @@ namespace com.soltalin.BaseForm
 		{
 			// A new record has nothing to load. The boxes are filled only by the Load handler from
 			// SysData.
-			if (EditMode == Edit_Mode.MODE_ADD)//新建
+			if (EditMode == Edit_Mode.AddNew)//新建
 			{
 				return true;   //新建的检查没有数据
 			}

@@ -201,20 +201,20 @@ namespace com.soltalin.BaseForm
             }
             string sPatientIndex = objTmp.ToString();
             j = -1;
-            aData[++j] = new SQLDBBase.FieldDataItem("PatientIndex", sPatientIndex, SQLDBBase.FieldDataType.ntNumber);
+            aData[++j] = new SQLDBBase.FieldDataItem("PatientIndex", sPatientIndex, SQLDBBase.FieldDataType.TYPE_NUMERIC);
             // The time of day is dropped, and the start, end, enter and leave dates below all get
             // the same midnight value.
-            aData[++j] = new SQLDBBase.FieldDataItem("StudyDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.ntDateTime);
-            aData[++j] = new SQLDBBase.FieldDataItem("RegDate", DtpRegDate.Value.ToString(), SQLDBBase.FieldDataType.ntDateTime);
-            aData[++j] = new SQLDBBase.FieldDataItem("ExamineType", CbExamineType.Text, SQLDBBase.FieldDataType.ntString);
+            aData[++j] = new SQLDBBase.FieldDataItem("StudyDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
+            aData[++j] = new SQLDBBase.FieldDataItem("RegDate", DtpRegDate.Value.ToString(), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
+            aData[++j] = new SQLDBBase.FieldDataItem("ExamineType", CbExamineType.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
 
-            aData[++j] = new SQLDBBase.FieldDataItem("Lab", cbLab.Text, SQLDBBase.FieldDataType.ntString);
+            aData[++j] = new SQLDBBase.FieldDataItem("Lab", cbLab.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
             // Age is computed at the planned surgery date, not today.
-            aData[++j] = new SQLDBBase.FieldDataItem("PatientAge", SysData.GetPatientAge(DtpStudyDate.Value, dtPatientsDOB.Value), SQLDBBase.FieldDataType.ntNumber);
-            aData[++j] = new SQLDBBase.FieldDataItem("StudyStartDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.ntDateTime);
-            aData[++j] = new SQLDBBase.FieldDataItem("StudyEndDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.ntDateTime);
-            aData[++j] = new SQLDBBase.FieldDataItem("EnterDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.ntDateTime);
-            aData[++j] = new SQLDBBase.FieldDataItem("LeaveDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.ntDateTime);
+            aData[++j] = new SQLDBBase.FieldDataItem("PatientAge", SysData.GetPatientAge(DtpStudyDate.Value, dtPatientsDOB.Value), SQLDBBase.FieldDataType.TYPE_NUMERIC);
+            aData[++j] = new SQLDBBase.FieldDataItem("StudyStartDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
+            aData[++j] = new SQLDBBase.FieldDataItem("StudyEndDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
+            aData[++j] = new SQLDBBase.FieldDataItem("EnterDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
+            aData[++j] = new SQLDBBase.FieldDataItem("LeaveDate", DtpStudyDate.Value.ToString("yyyy-MM-dd 00:00:00"), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
             string sExamineName = "";
             string sExamineDoctor = "";
             // The rows are joined into the same parallel '|' lists that the edit load splits.
@@ -231,13 +231,13 @@ namespace com.soltalin.BaseForm
 
                 }
             }
-            aData[++j] = new SQLDBBase.FieldDataItem("ExamineName", sExamineName, SQLDBBase.FieldDataType.ntString);
-            aData[++j] = new SQLDBBase.FieldDataItem("ExamineDoctor", sExamineDoctor, SQLDBBase.FieldDataType.ntString);
+            aData[++j] = new SQLDBBase.FieldDataItem("ExamineName", sExamineName, SQLDBBase.FieldDataType.TYPE_TEXT);
+            aData[++j] = new SQLDBBase.FieldDataItem("ExamineDoctor", sExamineDoctor, SQLDBBase.FieldDataType.TYPE_TEXT);
             // An empty accession number means a new registration; editing fills it in the edit
             // load.
             if (TbAccessionNumber.Text.Length < 1)//新增
             {
-                aData[++j] = new SQLDBBase.FieldDataItem("Status", 0, SQLDBBase.FieldDataType.ntNumber);
+                aData[++j] = new SQLDBBase.FieldDataItem("Status", 0, SQLDBBase.FieldDataType.TYPE_NUMERIC);
 
                 if (SQLDBBase.InsertRecord("CISReport", j + 1, aData) == 1)
                 {
@@ -270,7 +270,7 @@ namespace com.soltalin.BaseForm
             else//修改
             {
                 // Edits send the existing accession number; Status is not among the fields sent.
-                aData[++j] = new SQLDBBase.FieldDataItem("AccessionNumber", TbAccessionNumber.Text, SQLDBBase.FieldDataType.ntString);
+                aData[++j] = new SQLDBBase.FieldDataItem("AccessionNumber", TbAccessionNumber.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
                
                 if (SQLDBBase.UpdateRecord("CISReport", j + 1, aData) == 1)
                 {

@@ -23,7 +23,7 @@ namespace com.soltalin.BaseForm
         {
             this.Text = "报告模板选择";
             string rootPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
-            string filePath = @"report\Template.xml";
+            string filePath = System.IO.Path.Combine("report", "Template.xml");
             // If the file is missing, the tree stays empty and every double-click closes the
             // dialog with Cancel.
             if (System.IO.File.Exists(rootPath + filePath))

@@ -47,7 +47,7 @@ namespace com.soltalin.BaseForm
                 xe1.AppendChild(xeDSAVideo);
                 // The DSA list is every .dcm file in the relative Image folder, with no database
                 // lookup.
-                string[] files = Directory.GetFiles("Image\\\\", "*.dcm"); //遍历文件夹下的文件
+                string[] files = Directory.GetFiles(Path.Combine("Image", ""), "*.dcm"); //遍历文件夹下的文件
                 foreach (string file in files)
                 {
                     XmlElement xeImage = doc.CreateElement("Image");

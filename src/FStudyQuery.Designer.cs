@@ -1,0 +1,158 @@
+namespace com.soltalin.BaseForm {
+    partial class FStudyQuery {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            this.tsToolbar = new System.Windows.Forms.ToolStrip();
+            this.tsbRefresh = new System.Windows.Forms.ToolStripButton();
+            this.tsbClose = new System.Windows.Forms.ToolStripButton();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.colAccessionNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPatientsID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPatientsName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPatientsSex = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStudyDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colExamineName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tsToolbar.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tsToolbar
+            // 
+            this.tsToolbar.AutoSize = false;
+            this.tsToolbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbRefresh,
+            this.tsbClose});
+            this.tsToolbar.Location = new System.Drawing.Point(0, 0);
+            this.tsToolbar.Name = "tsToolbar";
+            this.tsToolbar.Size = new System.Drawing.Size(1000, 36);
+            this.tsToolbar.TabIndex = 0;
+            // 
+            // tsbRefresh
+            // 
+            this.tsbRefresh.Image = global::BaseForm.Properties.Resources.refresh;
+            this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbRefresh.Name = "tsbRefresh";
+            this.tsbRefresh.Size = new System.Drawing.Size(52, 33);
+            this.tsbRefresh.Text = "刷新";
+            this.tsbRefresh.Click += new System.EventHandler(this.tsbRefresh_Click);
+            // 
+            // tsbClose
+            // 
+            this.tsbClose.Image = global::BaseForm.Properties.Resources.close;
+            this.tsbClose.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbClose.Name = "tsbClose";
+            this.tsbClose.Size = new System.Drawing.Size(52, 33);
+            this.tsbClose.Text = "关闭";
+            this.tsbClose.Click += new System.EventHandler(this.tsbClose_Click);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colAccessionNumber,
+            this.colPatientsID,
+            this.colPatientsName,
+            this.colPatientsSex,
+            this.colStudyDate,
+            this.colExamineName,
+            this.colStatus});
+            this.dataGridView1.Location = new System.Drawing.Point(0, 40);
+            this.dataGridView1.MultiSelect = false;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowTemplate.Height = 23;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.Size = new System.Drawing.Size(1000, 560);
+            this.dataGridView1.TabIndex = 1;
+            // 
+            // colAccessionNumber
+            // 
+            this.colAccessionNumber.DataPropertyName = "AccessionNumber";
+            this.colAccessionNumber.HeaderText = "检查号";
+            this.colAccessionNumber.Name = "colAccessionNumber";
+            this.colAccessionNumber.Width = 110;
+            // 
+            // colPatientsID
+            // 
+            this.colPatientsID.DataPropertyName = "PatientsID";
+            this.colPatientsID.HeaderText = "病案号";
+            this.colPatientsID.Name = "colPatientsID";
+            // 
+            // colPatientsName
+            // 
+            this.colPatientsName.DataPropertyName = "PatientsName";
+            this.colPatientsName.HeaderText = "姓名";
+            this.colPatientsName.Name = "colPatientsName";
+            // 
+            // colPatientsSex
+            // 
+            this.colPatientsSex.DataPropertyName = "PatientsSex";
+            this.colPatientsSex.HeaderText = "性别";
+            this.colPatientsSex.Name = "colPatientsSex";
+            this.colPatientsSex.Width = 50;
+            // 
+            // colStudyDate
+            // 
+            this.colStudyDate.DataPropertyName = "StudyDate";
+            this.colStudyDate.HeaderText = "手术日期";
+            this.colStudyDate.Name = "colStudyDate";
+            this.colStudyDate.Width = 140;
+            // 
+            // colExamineName
+            // 
+            this.colExamineName.DataPropertyName = "ExamineName";
+            this.colExamineName.HeaderText = "手术名称";
+            this.colExamineName.Name = "colExamineName";
+            this.colExamineName.Width = 300;
+            // 
+            // colStatus
+            // 
+            this.colStatus.DataPropertyName = "Status";
+            this.colStatus.HeaderText = "状态";
+            this.colStatus.Name = "colStatus";
+            this.colStatus.Width = 50;
+            // 
+            // FStudyQuery
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.tsToolbar);
+            this.Name = "FStudyQuery";
+            this.Text = "病例列表";
+            this.Load += new System.EventHandler(this.FStudyQuery_Load);
+            this.tsToolbar.ResumeLayout(false);
+            this.tsToolbar.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.ToolStrip tsToolbar;
+        private System.Windows.Forms.ToolStripButton tsbRefresh;
+        private System.Windows.Forms.ToolStripButton tsbClose;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colAccessionNumber;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPatientsID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPatientsName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPatientsSex;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colStudyDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colExamineName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colStatus;
+    }
+}

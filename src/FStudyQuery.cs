@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace com.soltalin.BaseForm
+{
+    /// <summary>
+    /// The study list: the registered cases, the first window of the program.
+    /// </summary>
+    public partial class FStudyQuery : Form
+    {
+        public FStudyQuery()
+        {
+            InitializeComponent();
+        }
+
+        private void FStudyQuery_Load(object sender, EventArgs e)
+        {
+            Text = SysData.Title;
+            dataGridView1.AutoGenerateColumns = false;
+            DoRefresh();
+        }
+
+        /// <summary>
+        /// Lists the registrations with their patients, newest first.
+        /// </summary>
+        public void DoRefresh()
+        {
+            DataTable dt = SQLDBBase.ExecuteDataTable("select c.AccessionNumber,p.PatientsID,p.PatientsName,p.PatientsSex,c.StudyDate,c.ExamineName,c.Status from CISReport as c,pub_Patients as p where c.PatientIndex=p.PatientsIndex order by c.ReportIndex desc");
+            dataGridView1.DataSource = dt;
+        }
+
+        private void tsbRefresh_Click(object sender, EventArgs e)
+        {
+            DoRefresh();
+        }
+
+        private void tsbClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        static readonly string[,] m_Operators = {
+            { "包含", "like" }, { "等于", "=" }, { "不等于", "<>" }, { "大于", ">" }, { "大于等于", ">=" },
+            { "小于", "<" }, { "小于等于", "<=" }, { "处于范围内", "between" }, { "不处于范围内", "not between" } };
+
+        /// <summary>
+        /// The SQL operator of an operator's display text, or "" when it has none.
+        /// </summary>
+        public static string GetOperatorToSQL(string text)
+        {
+            for (int i = 0; i < m_Operators.GetLength(0); i++)
+            {
+                if (m_Operators[i, 0] == text) return m_Operators[i, 1];
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The display text of an SQL operator, or "" when it has none.
+        /// </summary>
+        public static string GetOperatorFromSQL(string op)
+        {
+            for (int i = 0; i < m_Operators.GetLength(0); i++)
+            {
+                if (m_Operators[i, 1] == op) return m_Operators[i, 0];
+            }
+            return "";
+        }
+    }
+}
