@@ -278,7 +278,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbSysfcg
             // 
-            CbSysfcg.ComboType = CheckComboBox.CheckComboBoxType.IListSource;
+            CbSysfcg.ComboType = CheckComboBox.ComboType.IListSource;
             CbSysfcg.ComboUID = "";
             CbSysfcg.Enable = true;
             CbSysfcg.Location = new System.Drawing.Point(113, 52);

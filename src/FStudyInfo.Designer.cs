@@ -650,7 +650,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbAdmissionType
             // 
-            this.CbAdmissionType.ComboType = CheckComboBox.CheckComboBox.TYPE.user;
+            this.CbAdmissionType.ComboType = CheckComboBox.ComboType.user;
             this.CbAdmissionType.ComboUID = "";
             this.CbAdmissionType.Enable = true;
             this.CbAdmissionType.Enabled = false;

@@ -1185,7 +1185,7 @@ namespace com.soltalin.BaseForm
                 // 
                 // CbLab
                 // 
-                this.CbLab.ComboType = CheckComboBox.CheckComboBox.ComboItemType.CheckComboBox;
+                this.CbLab.ComboType = CheckComboBox.ComboType.CheckComboBox;
                 this.CbLab.ComboUID = "";
                 this.CbLab.Enable = true;
                 this.CbLab.Location = new System.Drawing.Point(667, 52);
@@ -1522,7 +1522,7 @@ namespace com.soltalin.BaseForm
                 // 
                 // CbAdmissionType
                 // 
-                this.CbAdmissionType.ComboType = CheckComboBox.CheckComboBox.ComboItemType.CheckComboBox;
+                this.CbAdmissionType.ComboType = CheckComboBox.ComboType.CheckComboBox;
                 this.CbAdmissionType.ComboUID = "";
                 this.CbAdmissionType.Enable = true;
                 this.CbAdmissionType.Location = new System.Drawing.Point(157, 24);

@@ -140,7 +140,7 @@ namespace com.soltalin.BaseForm
 				CBItemOperator.Items.Add("不处于范围内");
 			}
 			CbItemValue.ComboUID=d.ComboName;
-			CbItemValue.ComboType=1;
+			CbItemValue.ComboType=CheckComboBox.ComboType.CheckComboBox;
 			CbItemValue.ReadOnly=false;
 			CbItemLogic.Text=d.Logic;
 			CBItemOperator.Text=FStudyQuery.GetOperatorFromSQL(d.Operator);
