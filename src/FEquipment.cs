@@ -119,7 +119,8 @@ namespace com.soltalin.BaseForm
             c = new DataGridViewTextBoxColumn();
             c.DataPropertyName = "EquipmentIndex";
             c.HeaderText = "EquipmentIndex";
-            c.Width = 0;
+            // .NET raises a width under MinimumWidth to MinimumWidth; Mono throws instead.
+            c.Width = c.MinimumWidth;
             c.Visible = false;
             // The name lets the edit and delete handlers read the row key as
             // dataGridView1["EquipmentIndex", row] while the column stays hidden.
