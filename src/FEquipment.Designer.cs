@@ -283,6 +283,7 @@ namespace com.soltalin.BaseForm
             this.tsbRefresh.Size = new System.Drawing.Size(52, 33);
             this.tsbRefresh.Text = "刷新";
             this.tsbRefresh.ToolTipText = "Refresh Data";
+            this.tsbRefresh.Click += new System.EventHandler(this.tsbRefresh_Click);
             // 
             // tsbClose
             // 

@@ -21,6 +21,11 @@ namespace com.soltalin.BaseForm
             this.Close();
         }
 
+        private void tsbRefresh_Click(object sender, EventArgs e)
+        {
+            DoRefresh();
+        }
+
         private void FEquipment_Load(object sender, EventArgs e)
         {
             dataGridView1.Columns.Clear();
