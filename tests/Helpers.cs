@@ -103,5 +103,16 @@ namespace BaseForm.Tests
             SysData.Sex = "男";
             return acc;
         }
+
+        /// <summary>
+        /// Gives the test domain's ApplicationBase the trailing separator a started program's has
+        /// (xunit sets it without one); the forms append their data files' paths to it. Mono keeps
+        /// the domain's own setup behind SetupInformationNoCopy.
+        /// </summary>
+        public static void AppBaseWithSeparator()
+        {
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+            if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
+        }
     }
 }
