@@ -25,13 +25,13 @@ namespace com.soltalin.BaseForm
         /// <returns></returns>
         public static bool GetUserDict(string sDictGroup,bool bSingleResult,ref string sResult)
         {
-            FUserDictInput UserDictInput = new FUserDictInput();
-            UserDictInput.GetUserDict(sDictGroup,bSingleResult);
+            FDictDetailInput UserDictInput = new FDictDetailInput();
+            UserDictInput.m_DictAbbr = sDictGroup;
             if(UserDictInput.ShowDialog()==DialogResult.OK)
             {
                 // sResult changes only on OK. The method returns true even after a cancel, so a
                 // caller can spot a cancel only by sResult staying the same.
-                sResult = UserDictInput.GetUserDict(); 
+                sResult = UserDictInput.GetDictName(); 
 
             }
             return true;
@@ -45,13 +45,13 @@ namespace com.soltalin.BaseForm
         /// <returns></returns>
         public static bool GetOperator(string sOperatorGroup,bool bSingleResult, ref string sResult)
         {
-            FUserDictInput UserDictInput = new FUserDictInput();
+            FDictDetailInput UserDictInput = new FDictDetailInput();
             // The dialog title is the group name followed by "信息".
             UserDictInput.Text = sOperatorGroup + "信息";
-            UserDictInput.GetOperator(sOperatorGroup, bSingleResult);
+            UserDictInput.m_DictAbbr = sOperatorGroup;
             if (UserDictInput.ShowDialog() == DialogResult.OK)
             {
-                sResult = UserDictInput.GetUserDict();
+                sResult = UserDictInput.GetDictName();
             }
             return true;
         }
@@ -251,7 +251,7 @@ namespace com.soltalin.BaseForm
             // The tree node is removed only when ExecuteSql returns zero or more.
             if (SQLDBBase.ExecuteSql("delete from pub_Dict where dictCode=" + nodeData.nDictoCode.ToString()) >= 0)
             {
-                tvDict.Nodes.Remove(tvDict.SelectedNode);
+                tvDict.SelectedNode.Remove();
             }
 
         }

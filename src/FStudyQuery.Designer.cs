@@ -11,6 +11,9 @@ namespace com.soltalin.BaseForm {
 
         private void InitializeComponent() {
             this.tsToolbar = new System.Windows.Forms.ToolStrip();
+            this.tsbReg = new System.Windows.Forms.ToolStripButton();
+            this.tsbEditReg = new System.Windows.Forms.ToolStripButton();
+            this.tsbDict = new System.Windows.Forms.ToolStripButton();
             this.tsbRefresh = new System.Windows.Forms.ToolStripButton();
             this.tsbClose = new System.Windows.Forms.ToolStripButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
@@ -27,6 +30,10 @@ namespace com.soltalin.BaseForm {
             // 
             // tsToolbar
             // 
+            this.tsToolbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbReg,
+            this.tsbEditReg,
+            this.tsbDict});
             this.tsToolbar.AutoSize = false;
             this.tsToolbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbRefresh,
@@ -35,6 +42,33 @@ namespace com.soltalin.BaseForm {
             this.tsToolbar.Name = "tsToolbar";
             this.tsToolbar.Size = new System.Drawing.Size(1000, 36);
             this.tsToolbar.TabIndex = 0;
+            // 
+            // tsbReg
+            // 
+            this.tsbReg.Image = global::BaseForm.Properties.Resources.New;
+            this.tsbReg.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbReg.Name = "tsbReg";
+            this.tsbReg.Size = new System.Drawing.Size(52, 33);
+            this.tsbReg.Text = "登记";
+            this.tsbReg.Click += new System.EventHandler(this.tsbReg_Click);
+            // 
+            // tsbEditReg
+            // 
+            this.tsbEditReg.Image = global::BaseForm.Properties.Resources.edit;
+            this.tsbEditReg.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbEditReg.Name = "tsbEditReg";
+            this.tsbEditReg.Size = new System.Drawing.Size(76, 33);
+            this.tsbEditReg.Text = "修改登记";
+            this.tsbEditReg.Click += new System.EventHandler(this.tsbEditReg_Click);
+            // 
+            // tsbDict
+            // 
+            this.tsbDict.Image = global::BaseForm.Properties.Resources.preview;
+            this.tsbDict.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbDict.Name = "tsbDict";
+            this.tsbDict.Size = new System.Drawing.Size(76, 33);
+            this.tsbDict.Text = "护理字典";
+            this.tsbDict.Click += new System.EventHandler(this.tsbDict_Click);
             // 
             // tsbRefresh
             // 
@@ -144,6 +178,9 @@ namespace com.soltalin.BaseForm {
         }
 
         private System.Windows.Forms.ToolStrip tsToolbar;
+        private System.Windows.Forms.ToolStripButton tsbReg;
+        private System.Windows.Forms.ToolStripButton tsbEditReg;
+        private System.Windows.Forms.ToolStripButton tsbDict;
         private System.Windows.Forms.ToolStripButton tsbRefresh;
         private System.Windows.Forms.ToolStripButton tsbClose;
         private System.Windows.Forms.DataGridView dataGridView1;

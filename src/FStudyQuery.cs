@@ -35,6 +35,35 @@ namespace com.soltalin.BaseForm
             DoRefresh();
         }
 
+        /// <summary>
+        /// Registers a new study; the list is refreshed after a save.
+        /// </summary>
+        private void tsbReg_Click(object sender, EventArgs e)
+        {
+            FStudyRegInput regInput = new FStudyRegInput();
+            regInput.doEditReg("", Edit_Mode.AddNew);
+            if (regInput.ShowDialog(this) == DialogResult.OK) DoRefresh();
+        }
+
+        /// <summary>
+        /// Edits the selected row's registration; the list is refreshed after a save.
+        /// </summary>
+        private void tsbEditReg_Click(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentRow == null) return;
+            FStudyRegInput regInput = new FStudyRegInput();
+            if (!regInput.doEditReg(dataGridView1.CurrentRow.Cells[colAccessionNumber.Index].Value.ToString(), Edit_Mode.Edit)) return;
+            if (regInput.ShowDialog(this) == DialogResult.OK) DoRefresh();
+        }
+
+        /// <summary>
+        /// Opens the nursing dictionary.
+        /// </summary>
+        private void tsbDict_Click(object sender, EventArgs e)
+        {
+            new FDictManage().ShowDialog(this);
+        }
+
         private void tsbClose_Click(object sender, EventArgs e)
         {
             Close();

@@ -51,7 +51,8 @@ namespace com.soltalin.BaseForm
             TbPatientsAlias.Text = tb.Rows[0]["PatientsAlias"].ToString();
             cbSex.Text = tb.Rows[0]["PatientsSex"].ToString();
             TbPatientsCertificate.Text = tb.Rows[0]["PatientsCertificate"].ToString();
-            dtPatientsDOB.Text = tb.Rows[0]["Birthday"].ToString();
+            // Mono's date picker parses only its own (long date) text.
+            dtPatientsDOB.Text = string.Format("{0:D}", tb.Rows[0]["Birthday"]);
             TbClinicDiagnose.Text = tb.Rows[0]["ClinicDiagnose"].ToString();
             TbSickArea.Text = tb.Rows[0]["SickArea"].ToString();
             TbBedNo.Text = tb.Rows[0]["BedNo"].ToString();
