@@ -444,7 +444,8 @@ namespace com.soltalin.BaseForm
             column.HeaderText = "DetailID";
             column.Visible = false;
             column.Name = "DetailID";
-            column.Width = 0;
+            // .NET raises a width under MinimumWidth to it; Mono throws, so the minimum is set.
+            column.Width = column.MinimumWidth;
             this.dataGridView1.Columns.Add(column);
             dataGridView1.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             // This must be false before DoRefresh sets DataSource. Otherwise the grid would add a
