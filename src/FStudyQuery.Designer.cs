@@ -11,6 +11,7 @@ namespace com.soltalin.BaseForm {
 
         private void InitializeComponent() {
             this.tsToolbar = new System.Windows.Forms.ToolStrip();
+            this.tsbOpen = new System.Windows.Forms.ToolStripButton();
             this.tsbReg = new System.Windows.Forms.ToolStripButton();
             this.tsbEditReg = new System.Windows.Forms.ToolStripButton();
             this.tsbDict = new System.Windows.Forms.ToolStripButton();
@@ -31,6 +32,7 @@ namespace com.soltalin.BaseForm {
             // tsToolbar
             // 
             this.tsToolbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbOpen,
             this.tsbReg,
             this.tsbEditReg,
             this.tsbDict});
@@ -42,6 +44,15 @@ namespace com.soltalin.BaseForm {
             this.tsToolbar.Name = "tsToolbar";
             this.tsToolbar.Size = new System.Drawing.Size(1000, 36);
             this.tsToolbar.TabIndex = 0;
+            // 
+            // tsbOpen
+            // 
+            this.tsbOpen.Image = global::BaseForm.Properties.Resources.edit;
+            this.tsbOpen.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbOpen.Name = "tsbOpen";
+            this.tsbOpen.Size = new System.Drawing.Size(52, 33);
+            this.tsbOpen.Text = "打开";
+            this.tsbOpen.Click += new System.EventHandler(this.tsbOpen_Click);
             // 
             // tsbReg
             // 
@@ -112,6 +123,7 @@ namespace com.soltalin.BaseForm {
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new System.Drawing.Size(1000, 560);
             this.dataGridView1.TabIndex = 1;
+            this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
             // 
             // colAccessionNumber
             // 
@@ -178,6 +190,7 @@ namespace com.soltalin.BaseForm {
         }
 
         private System.Windows.Forms.ToolStrip tsToolbar;
+        private System.Windows.Forms.ToolStripButton tsbOpen;
         private System.Windows.Forms.ToolStripButton tsbReg;
         private System.Windows.Forms.ToolStripButton tsbEditReg;
         private System.Windows.Forms.ToolStripButton tsbDict;

@@ -64,6 +64,27 @@ namespace com.soltalin.BaseForm
             new FDictManage().ShowDialog(this);
         }
 
+        /// <summary>
+        /// Opens the selected study in the study window, which shows the list again when it
+        /// closes.
+        /// </summary>
+        private void tsbOpen_Click(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentRow == null) return;
+            DataGridViewCellCollection cells = dataGridView1.CurrentRow.Cells;
+            SysData.AccessionNumber = cells[colAccessionNumber.Index].Value.ToString();
+            SysData.PatientID = cells[colPatientsID.Index].Value.ToString();
+            SysData.PatientName = cells[colPatientsName.Index].Value.ToString();
+            SysData.Sex = cells[colPatientsSex.Index].Value.ToString();
+            Hide();
+            new FStudyMain(this).Show();
+        }
+
+        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) tsbOpen_Click(sender, e);
+        }
+
         private void tsbClose_Click(object sender, EventArgs e)
         {
             Close();

@@ -93,7 +93,7 @@ namespace BaseForm.Tests
             string id = "T" + DateTime.Now.Ticks + (++m_nCase);
             SQLDBBase.ExecuteSql("insert into pub_Patients(PatientsID,PatientsName,PatientsSex,PatientsDOB) values(@p0,@p1,'男','19600315')", id, name);
             object patient = SQLDBBase.GetSingle("select PatientsIndex from pub_Patients where PatientsID=@p0", id);
-            SQLDBBase.ExecuteSql("insert into CISReport(PatientIndex,StudyDate,ExamineName,ExamineDoctor,Status) values(@p0,@p1,'冠状动脉造影术','李明',0)", patient, DateTime.Today);
+            SQLDBBase.ExecuteSql("insert into CISReport(PatientIndex,StudyDate,RegDate,StudyStartDate,StudyEndDate,EnterDate,LeaveDate,ExamineName,ExamineDoctor,Status) values(@p0,@p1,@p1,@p1,@p1,@p1,@p1,'冠状动脉造影术','李明',0)", patient, DateTime.Today);
             object report = SQLDBBase.GetSingle("select max(ReportIndex) from CISReport where PatientIndex=@p0", patient);
             string acc = "DSA" + report;
             SQLDBBase.ExecuteSql("update CISReport set AccessionNumber=@p0 where ReportIndex=@p1", acc, report);

@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using com.soltalin;
+using com.soltalin.BaseForm;
+using Xunit;
+
+namespace BaseForm.Tests
+{
+    public class StudyWindowTests
+    {
+        static FStudyMain OpenFromList(string acc, out FStudyQuery list)
+        {
+            list = new FStudyQuery();
+            list.Show();
+            var grid = Helpers.Get<DataGridView>(list, "dataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == acc).Cells[0];
+            Helpers.Get<ToolStripButton>(list, "tsbOpen").PerformClick();
+            return Application.OpenForms.OfType<FStudyMain>().Last();
+        }
+
+        static void ClickModule(FStudyMain main, string text)
+        {
+            var lv = Helpers.Get<ListView>(main, "listView1");
+            lv.SelectedItems.Clear();
+            lv.Items.Cast<ListViewItem>().First(i => i.Text == text).Selected = true;
+            Helpers.Call(main, "listView1_Click", lv, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void OpeningAStudyShowsItsPatientPageAndTheListComesBackOnClose()
+        {
+            string acc = Helpers.NewCase("窗口甲");
+            FStudyMain main = OpenFromList(acc, out FStudyQuery list);
+            Assert.False(list.Visible);
+            Assert.Equal(acc, SysData.AccessionNumber);
+            Assert.Equal(SysData.GetTitle(), main.Text);
+            var info = Helpers.Get<Panel>(main, "panel1").Controls.OfType<FStudyInfo>().Single();
+            Assert.Equal("窗口甲", Helpers.Get<TextBox>(info, "TbPatientsName").Text);
+            Assert.Equal("患者信息首页", Helpers.Get<TabControl>(main, "tabControl1").TabPages[0].Text);
+            main.Close();
+            Assert.True(list.Visible);
+            list.Close();
+        }
+
+        [Fact]
+        public void EditingTheStudySavesPatientAndReportAndRaisesTheStatus()
+        {
+            string acc = Helpers.NewCase("编辑乙");
+            var info = new FStudyInfo();
+            info.DoEdit(acc);
+            info.Show();
+            Helpers.Modal(() => Helpers.Get<ToolStripButton>(info, "tsbEdit").PerformClick(), f =>
+            {
+                if (f is FExamineDoctorInput)
+                {
+                    Helpers.Get<CheckedListBox>(f, "clbDoctor").SetItemChecked(1, true);
+                    Helpers.Get<Button>(f, "BtnOk").PerformClick();
+                    return;
+                }
+                var input = (FStudyInput)f;
+                Helpers.Get<TextBox>(input, "TbBedNo").Text = "12床";
+                var physician = Helpers.Get<DataGridView>(input, "DgvPhysician");
+                physician[0, 0].Value = "王建国";
+                physician.Rows.Add("李明华", "编辑", "上移");
+                var examine = Helpers.Get<DataGridView>(input, "DgvExamine");
+                examine[0, 0].Value = "经皮冠状动脉介入术";
+                examine.CurrentCell = examine[2, 0];
+                Helpers.Call(input, "TsmiDoctorEdit_Click", null, EventArgs.Empty);
+                Helpers.Get<CheckBox>(input, "CbSteml").Checked = true;
+                Helpers.Get<com.soltalin.CheckComboBox.CheckComboBox>(input, "CbAdmissionType").Text = "急诊";
+                Helpers.Get<DateTimePicker>(input, "DtpAdmissionTime").Value = new DateTime(2026, 12, 1, 8, 30, 0);
+                Helpers.Get<ToolStripButton>(input, "tsbSave").PerformClick();
+            });
+            DataTable dt = SQLDBBase.ExecuteDataTable("select c.*,p.BedNo from CISReport as c,pub_Patients as p where c.PatientIndex=p.PatientsIndex and c.AccessionNumber=@p0", acc);
+            Assert.Equal("12床", dt.Rows[0]["BedNo"]);
+            Assert.Equal("王建国|李明华", dt.Rows[0]["Physician"]);
+            Assert.Equal("经皮冠状动脉介入术", dt.Rows[0]["ExamineName"]);
+            Assert.Equal("李明华", dt.Rows[0]["ExamineDoctor"]);
+            Assert.Equal(true, dt.Rows[0]["Stemi"]);
+            Assert.Equal(new DateTime(2026, 12, 1, 8, 30, 0), dt.Rows[0]["AdmissionTime"]);
+            Assert.Equal(1, Convert.ToInt32(dt.Rows[0]["Status"]));
+            Assert.Equal("王建国|李明华", Helpers.Get<TextBox>(info, "TbPhysician").Text);
+            Assert.Equal("李明华", Helpers.Get<ListView>(info, "LvExamineName").Items[0].SubItems[2].Text);
+            info.Close();
+        }
+
+        [Fact]
+        public void AModuleOpensAsATabAndItsLeaveTimeIsStampedOnClose()
+        {
+            string acc = Helpers.NewCase("模块丙");
+            FStudyMain main = OpenFromList(acc, out FStudyQuery list);
+            ClickModule(main, "耗材记录");
+            var tabs = Helpers.Get<TabControl>(main, "tabControl1");
+            Assert.Equal("耗材记录", tabs.SelectedTab.Text);
+            Assert.True(SQLDBBase.RecordExists("select * from StudyOperateList where AccessionNumber=@p0 and ModuleName='耗材记录' and LeaveDate is null", acc));
+            Helpers.Get<Panel>(main, "panel1").Controls.OfType<FEquipment>().Single().Close();
+            Assert.DoesNotContain(tabs.TabPages.Cast<TabPage>(), t => t.Text == "耗材记录");
+            Assert.False(SQLDBBase.RecordExists("select * from StudyOperateList where AccessionNumber=@p0 and LeaveDate is null", acc));
+            main.Close();
+            list.Close();
+        }
+
+        [Fact]
+        public void TheOperationListShowsTheCaseRowsAndFiltersTheOpenOnes()
+        {
+            string acc = Helpers.NewCase("记录丁");
+            pubPunc.EnterModule("护理评估", "编辑");
+            pubPunc.LeaveModule("护理评估");
+            pubPunc.EnterModule("耗材记录", "查看");
+            var form = new FStudyOperateList();
+            form.Show();
+            var grid = Helpers.Get<DataGridView>(form, "dataGridView1");
+            Assert.Equal(2, grid.Rows.Count);
+            Helpers.Get<ToolStripButton>(form, "tsbFilter").PerformClick();
+            Assert.Equal("耗材记录", grid.Rows.Cast<DataGridViewRow>().Single().Cells[0].FormattedValue);
+            form.Close();
+        }
+
+        [Fact]
+        public void TheSurgeonPickerOffersTheCandidatesAndJoinsTheTickedWithCommas()
+        {
+            SysData.Param3 = "王建国|李明华|张志强";
+            var f = new FExamineDoctorInput();
+            f.Show();
+            var list = Helpers.Get<CheckedListBox>(f, "clbDoctor");
+            Assert.Equal(3, list.Items.Count);
+            list.SetItemChecked(0, true);
+            list.SetItemChecked(2, true);
+            Helpers.Get<Button>(f, "BtnOk").PerformClick();
+            Assert.Equal("王建国,张志强", SysData.Param3);
+            f.Close();
+        }
+    }
+}
