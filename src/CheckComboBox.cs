@@ -28,7 +28,10 @@ namespace com.soltalin.CheckComboBox
     {
         public delegate void myComboTextChanged(object sender, EventArgs e);
 
-        /// <summary>Raised whenever the text changes, by typing, choosing or code.</summary>
+        /// <summary>
+        /// Raised whenever the text changes, by typing, choosing or code; in the check-list mode
+        /// once the ticked items are the text.
+        /// </summary>
         public event myComboTextChanged ComboTextChanged;
 
         string m_sComboUID = "";
@@ -38,6 +41,8 @@ namespace com.soltalin.CheckComboBox
         /// <summary>The text before the list was dropped down: what choosing an item ticks into.</summary>
         string m_sTickedText = "";
         bool m_bDropped;
+        /// <summary>True while the ticked items are being put into the text.</summary>
+        bool m_bSetting;
 
         public CheckComboBox()
         {
@@ -147,18 +152,33 @@ namespace com.soltalin.CheckComboBox
             m_sTickedText = text;
             if (IsHandleCreated)
             {
-                BeginInvoke((MethodInvoker)delegate { SelectedIndex = -1; Text = text; });
+                BeginInvoke((MethodInvoker)delegate { SetTickedText(text); });
             }
             else
             {
-                SelectedIndex = -1;
-                Text = text;
+                SetTickedText(text);
             }
+        }
+
+        /// <summary>
+        /// Makes the ticked items the text, raising ComboTextChanged once for it (Mono raises no
+        /// TextChanged when the text becomes the item that was selected before).
+        /// </summary>
+        void SetTickedText(string text)
+        {
+            m_bSetting = true;
+            SelectedIndex = -1;
+            Text = text;
+            m_bSetting = false;
+            m_sTickedText = text;
+            if (ComboTextChanged != null) ComboTextChanged(this, EventArgs.Empty);
         }
 
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            // In the check-list mode the chosen item is not the text yet while the list is down.
+            if (m_bSetting || (m_bDropped && m_ComboType == ComboType.CheckComboBox)) return;
             if (!m_bDropped) m_sTickedText = Text;
             if (ComboTextChanged != null) ComboTextChanged(this, e);
         }

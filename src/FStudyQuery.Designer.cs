@@ -11,6 +11,10 @@ namespace com.soltalin.BaseForm {
 
         private void InitializeComponent() {
             this.tsToolbar = new System.Windows.Forms.ToolStrip();
+            this.tsbAddCondition = new System.Windows.Forms.ToolStripButton();
+            this.tsbDelCondition = new System.Windows.Forms.ToolStripButton();
+            this.tsbQuery = new System.Windows.Forms.ToolStripButton();
+            this.lbConditions = new System.Windows.Forms.ListBox();
             this.tsbRefresh = new System.Windows.Forms.ToolStripButton();
             this.tsbClose = new System.Windows.Forms.ToolStripButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
@@ -29,12 +33,42 @@ namespace com.soltalin.BaseForm {
             // 
             this.tsToolbar.AutoSize = false;
             this.tsToolbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbAddCondition,
+            this.tsbDelCondition,
+            this.tsbQuery,
             this.tsbRefresh,
             this.tsbClose});
             this.tsToolbar.Location = new System.Drawing.Point(0, 0);
             this.tsToolbar.Name = "tsToolbar";
             this.tsToolbar.Size = new System.Drawing.Size(1000, 36);
             this.tsToolbar.TabIndex = 0;
+            // 
+            // tsbAddCondition
+            // 
+            this.tsbAddCondition.Image = global::BaseForm.Properties.Resources.New;
+            this.tsbAddCondition.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbAddCondition.Name = "tsbAddCondition";
+            this.tsbAddCondition.Size = new System.Drawing.Size(76, 33);
+            this.tsbAddCondition.Text = "添加条件";
+            this.tsbAddCondition.Click += new System.EventHandler(this.tsbAddCondition_Click);
+            // 
+            // tsbDelCondition
+            // 
+            this.tsbDelCondition.Image = global::BaseForm.Properties.Resources.delete;
+            this.tsbDelCondition.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbDelCondition.Name = "tsbDelCondition";
+            this.tsbDelCondition.Size = new System.Drawing.Size(76, 33);
+            this.tsbDelCondition.Text = "删除条件";
+            this.tsbDelCondition.Click += new System.EventHandler(this.tsbDelCondition_Click);
+            // 
+            // tsbQuery
+            // 
+            this.tsbQuery.Image = global::BaseForm.Properties.Resources.find;
+            this.tsbQuery.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbQuery.Name = "tsbQuery";
+            this.tsbQuery.Size = new System.Drawing.Size(52, 33);
+            this.tsbQuery.Text = "查询";
+            this.tsbQuery.Click += new System.EventHandler(this.tsbQuery_Click);
             // 
             // tsbRefresh
             // 
@@ -54,6 +88,16 @@ namespace com.soltalin.BaseForm {
             this.tsbClose.Text = "关闭";
             this.tsbClose.Click += new System.EventHandler(this.tsbClose_Click);
             // 
+            // lbConditions
+            // 
+            this.lbConditions.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbConditions.ItemHeight = 12;
+            this.lbConditions.Location = new System.Drawing.Point(0, 40);
+            this.lbConditions.Name = "lbConditions";
+            this.lbConditions.Size = new System.Drawing.Size(1000, 76);
+            this.lbConditions.TabIndex = 2;
+            // 
             // dataGridView1
             // 
             this.dataGridView1.AllowUserToAddRows = false;
@@ -70,13 +114,13 @@ namespace com.soltalin.BaseForm {
             this.colStudyDate,
             this.colExamineName,
             this.colStatus});
-            this.dataGridView1.Location = new System.Drawing.Point(0, 40);
+            this.dataGridView1.Location = new System.Drawing.Point(0, 120);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowTemplate.Height = 23;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new System.Drawing.Size(1000, 560);
+            this.dataGridView1.Size = new System.Drawing.Size(1000, 480);
             this.dataGridView1.TabIndex = 1;
             // 
             // colAccessionNumber
@@ -132,6 +176,7 @@ namespace com.soltalin.BaseForm {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.lbConditions);
             this.Controls.Add(this.tsToolbar);
             this.Name = "FStudyQuery";
             this.Text = "病例列表";
@@ -144,6 +189,10 @@ namespace com.soltalin.BaseForm {
         }
 
         private System.Windows.Forms.ToolStrip tsToolbar;
+        private System.Windows.Forms.ToolStripButton tsbAddCondition;
+        private System.Windows.Forms.ToolStripButton tsbDelCondition;
+        private System.Windows.Forms.ToolStripButton tsbQuery;
+        private System.Windows.Forms.ListBox lbConditions;
         private System.Windows.Forms.ToolStripButton tsbRefresh;
         private System.Windows.Forms.ToolStripButton tsbClose;
         private System.Windows.Forms.DataGridView dataGridView1;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
@@ -9,6 +10,9 @@ namespace com.soltalin.BaseForm
     /// </summary>
     public partial class FStudyQuery : Form
     {
+        /// <summary>The query conditions, in the order of the list above the grid.</summary>
+        List<QueryData> m_Conditions = new List<QueryData>();
+
         public FStudyQuery()
         {
             InitializeComponent();
@@ -22,12 +26,56 @@ namespace com.soltalin.BaseForm
         }
 
         /// <summary>
-        /// Lists the registrations with their patients, newest first.
+        /// Lists the registrations with their patients that meet all the query conditions, newest
+        /// first.
         /// </summary>
         public void DoRefresh()
         {
-            DataTable dt = SQLDBBase.ExecuteDataTable("select c.AccessionNumber,p.PatientsID,p.PatientsName,p.PatientsSex,c.StudyDate,c.ExamineName,c.Status from CISReport as c,pub_Patients as p where c.PatientIndex=p.PatientsIndex order by c.ReportIndex desc");
+            string sql = "select c.AccessionNumber,p.PatientsID,p.PatientsName,p.PatientsSex,c.StudyDate,c.ExamineName,c.Status from CISReport as c,pub_Patients as p where c.PatientIndex=p.PatientsIndex";
+            List<object> values = new List<object>();
+            foreach (QueryData d in m_Conditions)
+            {
+                d.ConditionReset(values.Count);
+                sql += " " + d.Condition;
+                values.AddRange(d.Values);
+            }
+            DataTable dt = SQLDBBase.ExecuteDataTable(sql + " order by c.ReportIndex desc", values.ToArray());
             dataGridView1.DataSource = dt;
+        }
+
+        /// <summary>
+        /// Adds a condition: a field chosen from the query file, then its operator and value.
+        /// </summary>
+        private void tsbAddCondition_Click(object sender, EventArgs e)
+        {
+            SysData.Param3 = "StudyQuery.xml";
+            using (FQueryConInput fc = new FQueryConInput())
+            {
+                if (fc.ShowDialog(this) != DialogResult.OK) return;
+            }
+            using (FStudyQueryEdit fe = new FStudyQueryEdit())
+            {
+                if (fe.ShowDialog(this) != DialogResult.OK) return;
+            }
+            QueryData d = (QueryData)SysData.Param4;
+            m_Conditions.Add(d);
+            lbConditions.Items.Add(d.Logic + " " + d.Title + " " + GetOperatorFromSQL(d.Operator) + " " + d.Value);
+        }
+
+        /// <summary>
+        /// Removes the condition selected in the list.
+        /// </summary>
+        private void tsbDelCondition_Click(object sender, EventArgs e)
+        {
+            int i = lbConditions.SelectedIndex;
+            if (i < 0) return;
+            m_Conditions.RemoveAt(i);
+            lbConditions.Items.RemoveAt(i);
+        }
+
+        private void tsbQuery_Click(object sender, EventArgs e)
+        {
+            DoRefresh();
         }
 
         private void tsbRefresh_Click(object sender, EventArgs e)

@@ -103,5 +103,19 @@ namespace BaseForm.Tests
             SysData.Sex = "男";
             return acc;
         }
+
+        /// <summary>
+        /// xunit gives the test domain an ApplicationBase without the trailing separator the
+        /// program's own domain has; the forms append paths such as Query/x.xml to it. Mono keeps
+        /// the domain's setup in SetupInformationNoCopy. Runs with the other static fields.
+        /// </summary>
+        static readonly bool m_bAppBaseEnds = EndAppBaseWithSeparator();
+
+        static bool EndAppBaseWithSeparator()
+        {
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+            if (!setup.ApplicationBase.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString())) setup.ApplicationBase += System.IO.Path.DirectorySeparatorChar;
+            return true;
+        }
     }
 }
