@@ -20,6 +20,11 @@ namespace BaseForm.Tests
         static Helpers()
         {
             com.soltalin.BaseForm.Program.LoadSettings();
+            // xunit gives the test domain an ApplicationBase without the trailing separator a
+            // started program's has; the forms append their data files' paths to it. Mono keeps
+            // the domain's own setup behind SetupInformationNoCopy.
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+            if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
         }
 
         public static T Get<T>(object o, string name)
@@ -102,17 +107,6 @@ namespace BaseForm.Tests
             SysData.PatientName = name;
             SysData.Sex = "男";
             return acc;
-        }
-
-        /// <summary>
-        /// Gives the test domain's ApplicationBase the trailing separator a started program's has
-        /// (xunit sets it without one); the forms append their data files' paths to it. Mono keeps
-        /// the domain's own setup behind SetupInformationNoCopy.
-        /// </summary>
-        public static void AppBaseWithSeparator()
-        {
-            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
-            if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
         }
     }
 }

@@ -9,11 +9,6 @@ namespace BaseForm.Tests
 {
     public class ReportTemplateTests
     {
-        public ReportTemplateTests()
-        {
-            Helpers.AppBaseWithSeparator();
-        }
-
         [Fact]
         public void OpenedTemplateIsEditedAndSavedBackToItsFile()
         {
