@@ -275,79 +275,40 @@ create table CoronaryEquipmentDetail (
 GO
 
 -- The procedures of 本次治疗 on a lesion. A lesion's procedure cannot be unticked once it has
--- a row here (looked up by CoronaryDetailIndex). The first commit names no other column of
--- these tables; the value columns are the usual measurements of each procedure.
+-- a row here (looked up by CoronaryDetailIndex); the first commit names no other column.
 
--- 介入治疗 (PCI): residual stenosis (%), TIMI flow after the procedure
+-- 介入治疗 (PCI)
 create table CoronaryInterveneDetail (
     DetailIndex int identity(1,1) primary key,
-    CoronaryDetailIndex int not null,
-    InterveneType nvarchar(64),
-    ResidualStenosis float,
-    TimiAfter nvarchar(16),
-    Result nvarchar(64),
-    bz nvarchar(500),
-    RecordCode nvarchar(32),
-    RecordName nvarchar(64),
-    RecordDate datetime default getdate()
+    CoronaryDetailIndex int not null
 );
 GO
 
 -- FFR
 create table CoronaryFFRDetail (
     DetailIndex int identity(1,1) primary key,
-    CoronaryDetailIndex int not null,
-    FFRValue float,
-    Result nvarchar(64),
-    bz nvarchar(500),
-    RecordCode nvarchar(32),
-    RecordName nvarchar(64),
-    RecordDate datetime default getdate()
+    CoronaryDetailIndex int not null
 );
 GO
 
--- IVUS: minimum lumen area (mm2), plaque burden (%), reference diameter (mm)
+-- IVUS
 create table CoronaryIVUSDetail (
     DetailIndex int identity(1,1) primary key,
-    CoronaryDetailIndex int not null,
-    MLA float,
-    PlaqueBurden float,
-    RefDiameter float,
-    Result nvarchar(64),
-    bz nvarchar(500),
-    RecordCode nvarchar(32),
-    RecordName nvarchar(64),
-    RecordDate datetime default getdate()
+    CoronaryDetailIndex int not null
 );
 GO
 
--- OCT: minimum lumen area (mm2), fibrous cap thickness (um), reference diameter (mm)
+-- OCT
 create table CoronaryOCTDetail (
     DetailIndex int identity(1,1) primary key,
-    CoronaryDetailIndex int not null,
-    MLA float,
-    FibrousCap float,
-    RefDiameter float,
-    Result nvarchar(64),
-    bz nvarchar(500),
-    RecordCode nvarchar(32),
-    RecordName nvarchar(64),
-    RecordDate datetime default getdate()
+    CoronaryDetailIndex int not null
 );
 GO
 
--- 旋磨 (rotational atherectomy): burr size (mm), speed (rpm), number of runs
+-- 旋磨 (rotational atherectomy)
 create table CoronaryROTADetail (
     DetailIndex int identity(1,1) primary key,
-    CoronaryDetailIndex int not null,
-    BurrSize float,
-    RotaSpeed int,
-    RotaTimes int,
-    Result nvarchar(64),
-    bz nvarchar(500),
-    RecordCode nvarchar(32),
-    RecordName nvarchar(64),
-    RecordDate datetime default getdate()
+    CoronaryDetailIndex int not null
 );
 GO
 

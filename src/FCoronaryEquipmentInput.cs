@@ -147,7 +147,7 @@ namespace com.soltalin.BaseForm
             DgvEquipment.Columns.Add(dgvSource);
 
             DataGridViewTextBoxColumn dgvExpireDate = new DataGridViewTextBoxColumn();
-            dgvExpireDate.DataPropertyName = "ExpireDate";
+            dgvExpireDate.DataPropertyName = "ExpiryDate";
             dgvExpireDate.HeaderText = "有效期";
             dgvExpireDate.Width = 95;
             dgvExpireDate.Name = "ExpireDate";
@@ -171,7 +171,8 @@ namespace com.soltalin.BaseForm
             DataGridViewTextBoxColumn dgvEquipmentIndex = new DataGridViewTextBoxColumn();
             dgvEquipmentIndex.DataPropertyName = "EquipmentIndex";
             dgvEquipmentIndex.HeaderText = "";
-            dgvEquipmentIndex.Width = 0;
+            // The narrowest width (MinimumWidth): .NET raises a smaller one to it, Mono refuses it.
+            dgvEquipmentIndex.Width = 5;
             dgvEquipmentIndex.Visible = false;
             dgvEquipmentIndex.Name = "EquipmentIndex";
             DgvEquipment.Columns.Add(dgvEquipmentIndex);
@@ -238,7 +239,7 @@ namespace com.soltalin.BaseForm
                 // release time and an empty note, whatever the booked Number is. The second dialog
                 // edits these values afterwards.
                 fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("Number", "1", SQLDBBase.FieldDataType.TYPE_NUMERIC);
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("source", DgvEquipment["source", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);        
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("source", DgvEquipment["Source", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);        
                 fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("MainBarCode", DgvEquipment["MainBarCode", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
                 fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("BatchCode", DgvEquipment["BatchCode", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);
                 fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("ExpireDate", DgvEquipment["ExpireDate", i].Value, SQLDBBase.FieldDataType.TYPE_TEXT);

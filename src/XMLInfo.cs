@@ -164,17 +164,17 @@ namespace com.soltalin.BaseForm
                     string imageFile = childNode.GetAttribute("ImageFile");
                     string fileName = Path.GetFileName(imageFile);
                     string remotePath = SysData.RemoteSharePath + fileName;
-                    // Only files not yet on the share are copied and inserted. The XML path
-                    // supplies just the file name; the copy source is LocalPath.
+                    // Only files not yet on the share are copied; every image gets its row
+                    // back. The XML path supplies just the file name; the copy source is LocalPath.
                     if (!File.Exists(remotePath))
                     {
                         File.Copy(SysData.LocalPath + fileName, remotePath);
+                    }
                         imageFile = fileName;
                         // ImageFileName and ImageInstUID both get the bare file name. writeXml
                         // later finds the share copy under this ImageInstUID.
                         string strSql = "Insert Into PACSPrint(AccessionNumber,ImageFileName,LesionName,OperationName,ImageInstUID) values('" + SqlText(SysData.AccessionNumber) + "','" + SqlText(imageFile) + "','','','" + SqlText(fileName) + "')";
                         sqlArray.Add(strSql);
-                    }
                 }
                 XmlNodeList nodeList = root.SelectNodes("Lesion");
                 foreach (XmlNode lesionNode in nodeList)
@@ -191,10 +191,10 @@ namespace com.soltalin.BaseForm
                             if (!File.Exists(remotePath))
                             {
                                 File.Copy(SysData.LocalPath + fileName, remotePath);
+                            }
                                 imageFile = fileName;
                                 string strSql = "Insert Into PACSPrint(AccessionNumber,ImageFileName,LesionName,OperationName,ImageInstUID) values('" + SqlText(SysData.AccessionNumber) + "','" + SqlText(imageFile) + "','" + SqlText(lesionName) + "','" + SqlText(operationName) + "','" + SqlText(fileName) + "')";
                                 sqlArray.Add(strSql);
-                            }
                         }
                     }
                 }
