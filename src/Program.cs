@@ -36,6 +36,8 @@ namespace com.soltalin.BaseForm
             SysData.IPAddress = (ip ?? IPAddress.Loopback).ToString();
             Directory.CreateDirectory(SysData.LocalPath);
             Directory.CreateDirectory(SysData.RemoteSharePath);
+            // XMLInfo.writeXml lists the DSA videos of the relative Image folder.
+            Directory.CreateDirectory("Image");
         }
     }
 }
