@@ -88,9 +88,10 @@ namespace com.soltalin.BaseForm
             {
                 GbSteml.Enabled = CbSteml.Checked;
                 CbAdmissionType.Text = dt.Rows[0]["AdmissionType"].ToString();
-                DtpAdmissionTime.Text = dt.Rows[0]["AdmissionTime"].ToString();
-                DtpInterveneDoctorTime.Text = dt.Rows[0]["InterveneDoctorTime"].ToString();
-                DtpInterveneNurserTime.Text = dt.Rows[0]["InterveneNurserTime"].ToString();
+                // Mono's date picker parses only text in its own custom format.
+                DtpAdmissionTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dt.Rows[0]["AdmissionTime"]);
+                DtpInterveneDoctorTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dt.Rows[0]["InterveneDoctorTime"]);
+                DtpInterveneNurserTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dt.Rows[0]["InterveneNurserTime"]);
             }
             #endregion
 

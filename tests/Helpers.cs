@@ -66,7 +66,7 @@ namespace BaseForm.Tests
                 seen.Add(f);
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null) texts.Add((string)text.GetValue(f));
-                handler(f);
+                f.BeginInvoke((Action)(() => handler(f)));
             };
             timer.Start();
             try
