@@ -184,12 +184,14 @@ namespace com.soltalin.BaseForm {
 
         private void FStudyMain_FormClosing(object sender, FormClosingEventArgs e) {
             
-            // Tabs are removed from last to first, so RemoveAt never shifts an index still to be
-            // visited.
-            for(int i = tabControl1.TabPages.Count-1;i>=0;i--) {
-                tabControl1.TabPages.RemoveAt(i);
+            // The forms are closed from last to first, so a closed form leaving the panel never
+            // shifts an index still to be visited; each module's close removes its own tab (the
+            // panel's order is not the tabs' order, since selecting a tab brings its form to the
+            // front).
+            for(int i = panel1.Controls.Count-1;i>=0;i--) {
                ((Form)panel1.Controls[i]).Close();
             }
+            tabControl1.TabPages.Clear();
             // This stamps every open row for this user on this IP address, whatever the module or
             // case.
             SQLDBBase.ExecuteSql("update StudyOperateList set LeaveDate = Getdate() where leaveDate is null and  UserCode='" + (SysData.UserCode ?? "").Replace("'", "''") + "' and IPAddress='" + (SysData.IPAddress ?? "").Replace("'", "''") +

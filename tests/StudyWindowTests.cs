@@ -103,6 +103,21 @@ namespace BaseForm.Tests
         }
 
         [Fact]
+        public void ClosingTheStudyWindowClosesItsModulesAndStampsTheirLeaveTimes()
+        {
+            string acc = Helpers.NewCase("关闭戊");
+            FStudyMain main = OpenFromList(acc, out FStudyQuery list);
+            ClickModule(main, "耗材记录");
+            ClickModule(main, "护理评估");
+            Helpers.Get<TabControl>(main, "tabControl1").SelectedIndex = 0;
+            main.Close();
+            Assert.Empty(Helpers.Get<Panel>(main, "panel1").Controls);
+            Assert.False(SQLDBBase.RecordExists("select * from StudyOperateList where AccessionNumber=@p0 and LeaveDate is null", acc));
+            Assert.True(list.Visible);
+            list.Close();
+        }
+
+        [Fact]
         public void TheOperationListShowsTheCaseRowsAndFiltersTheOpenOnes()
         {
             string acc = Helpers.NewCase("记录丁");
