@@ -105,18 +105,18 @@ namespace com.soltalin.CheckComboBox
         public void AddItem(string text, bool isChecked)
         {
             Items.Add(text);
-            if (isChecked && m_ComboType == ComboType.CheckComboBox && !GetTicked().Contains(text))
+            if (isChecked && m_ComboType == ComboType.CheckComboBox && !GetTicked(Text).Contains(text))
             {
                 Text = Text.Length > 0 ? Text + "," + text : text;
             }
         }
 
         /// <summary>
-        /// The ticked items: the parts of the text, in the check-list mode.
+        /// The ticked items of a check-list text: its parts between the ','s.
         /// </summary>
-        List<string> GetTicked()
+        static List<string> GetTicked(string text)
         {
-            return Text.Split(',').Where(s => s.Length > 0).ToList();
+            return text.Split(',').Where(s => s.Length > 0).ToList();
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
@@ -146,7 +146,7 @@ namespace com.soltalin.CheckComboBox
             base.OnSelectionChangeCommitted(e);
             if (m_ComboType != ComboType.CheckComboBox || SelectedIndex < 0) return;
             string item = GetItemText(SelectedItem);
-            List<string> ticked = m_sTickedText.Split(',').Where(s => s.Length > 0).ToList();
+            List<string> ticked = GetTicked(m_sTickedText);
             if (!ticked.Remove(item)) ticked.Add(item);
             string text = string.Join(",", ticked.OrderBy(s => Items.IndexOf(s) < 0 ? int.MaxValue : Items.IndexOf(s)));
             m_sTickedText = text;
@@ -196,7 +196,7 @@ namespace com.soltalin.CheckComboBox
                 if (m_ComboType == ComboType.CheckComboBox)
                 {
                     Rectangle box = new Rectangle(r.X + 1, r.Y + (r.Height - 12) / 2, 12, 12);
-                    ControlPaint.DrawCheckBox(e.Graphics, box, m_sTickedText.Split(',').Contains(item) ? ButtonState.Checked : ButtonState.Normal);
+                    ControlPaint.DrawCheckBox(e.Graphics, box, GetTicked(m_sTickedText).Contains(item) ? ButtonState.Checked : ButtonState.Normal);
                     r = new Rectangle(r.X + 15, r.Y, r.Width - 15, r.Height);
                 }
                 TextRenderer.DrawText(e.Graphics, item, e.Font, r, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
