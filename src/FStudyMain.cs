@@ -176,6 +176,9 @@ namespace com.soltalin.BaseForm {
                         "' and ModuleName='" + (tabControl1.TabPages[i].Text ?? "").Replace("'", "''") + 
                         "' and AccessionNumber='" + (SysData.AccessionNumber ?? "").Replace("'", "''") + "'");
                     tabControl1.TabPages.RemoveAt(i);
+                    // Mono raises no SelectedIndexChanged when the selected index stays the same,
+                    // so the selected tab's form is brought to the front here.
+                    tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);
                     break;
                 }
             }
@@ -187,8 +190,10 @@ namespace com.soltalin.BaseForm {
             // The forms are closed from last to first, so a closed form leaving the panel never
             // shifts an index still to be visited; each module's close removes its own tab (the
             // panel's order is not the tabs' order, since selecting a tab brings its form to the
-            // front).
+            // front). The patient page is unhooked first: its close would close this window again
+            // and empty the panel under this loop.
             for(int i = panel1.Controls.Count-1;i>=0;i--) {
+               ((Form)panel1.Controls[i]).FormClosed -= myFormCloedEvent;
                ((Form)panel1.Controls[i]).Close();
             }
             tabControl1.TabPages.Clear();

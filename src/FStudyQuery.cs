@@ -114,7 +114,7 @@ namespace com.soltalin.BaseForm
 
         /// <summary>
         /// Opens the selected study in the study window, which shows the list again when it
-        /// closes.
+        /// closes; the list is then refreshed, since the study may have changed.
         /// </summary>
         private void tsbOpen_Click(object sender, EventArgs e)
         {
@@ -125,7 +125,9 @@ namespace com.soltalin.BaseForm
             SysData.PatientName = cells[colPatientsName.Index].Value.ToString();
             SysData.Sex = cells[colPatientsSex.Index].Value.ToString();
             Hide();
-            new FStudyMain(this).Show();
+            FStudyMain main = new FStudyMain(this);
+            main.FormClosed += (s, a) => DoRefresh();
+            main.Show();
         }
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -87,7 +87,7 @@ namespace BaseForm.Tests
         }
 
         [Fact]
-        public void AModuleOpensAsATabAndItsLeaveTimeIsStampedOnClose()
+        public void AModuleOpensAsATabAndOnCloseStampsItsLeaveTimeAndShowsTheSelectedTab()
         {
             string acc = Helpers.NewCase("模块丙");
             FStudyMain main = OpenFromList(acc, out FStudyQuery list);
@@ -98,22 +98,35 @@ namespace BaseForm.Tests
             Helpers.Get<Panel>(main, "panel1").Controls.OfType<FEquipment>().Single().Close();
             Assert.DoesNotContain(tabs.TabPages.Cast<TabPage>(), t => t.Text == "耗材记录");
             Assert.False(SQLDBBase.RecordExists("select * from StudyOperateList where AccessionNumber=@p0 and LeaveDate is null", acc));
+            // After a module closes, the form in front is the selected tab's.
+            ClickModule(main, "用药记录");
+            ClickModule(main, "护理评估");
+            ClickModule(main, "操作记录");
+            tabs.SelectedIndex = 1;
+            tabs.SelectedIndex = 2;
+            var panel = Helpers.Get<Panel>(main, "panel1");
+            panel.Controls.Cast<Form>().Single(f => f.Text == "护理评估").Close();
+            Assert.Equal(tabs.SelectedTab.Text, panel.Controls[0].Text);
             main.Close();
             list.Close();
         }
 
         [Fact]
-        public void ClosingTheStudyWindowClosesItsModulesAndStampsTheirLeaveTimes()
+        public void ClosingTheStudyWindowClosesItsModulesStampsTheirLeaveTimesAndRefreshesTheList()
         {
             string acc = Helpers.NewCase("关闭戊");
             FStudyMain main = OpenFromList(acc, out FStudyQuery list);
             ClickModule(main, "耗材记录");
             ClickModule(main, "护理评估");
-            Helpers.Get<TabControl>(main, "tabControl1").SelectedIndex = 0;
-            main.Close();
+            Helpers.Get<TabControl>(main, "tabControl1").SelectedIndex = 1;
+            SQLDBBase.ExecuteSql("update CISReport set Status=1 where AccessionNumber=@p0", acc);
+            // What the title bar's close button sends.
+            Helpers.Call(main, "WndProc", Message.Create(main.Handle, 0x0010, IntPtr.Zero, IntPtr.Zero));
             Assert.Empty(Helpers.Get<Panel>(main, "panel1").Controls);
             Assert.False(SQLDBBase.RecordExists("select * from StudyOperateList where AccessionNumber=@p0 and LeaveDate is null", acc));
             Assert.True(list.Visible);
+            var row = Helpers.Get<DataGridView>(list, "dataGridView1").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == acc);
+            Assert.Equal("1", row.Cells["colStatus"].FormattedValue);
             list.Close();
         }
 
