@@ -47,14 +47,14 @@ namespace BaseForm.Tests
                 var texts = SaveThrough(Helpers.Get<ToolStripButton>(list, "tsbReg"), reg =>
                 {
                     Helpers.Get<TextBox>(reg, "TbPatientsID").Text = id;
-                    Helpers.Get<TextBox>(reg, "TbPatientsName").Text = "赵登记";
+                    Helpers.Get<TextBox>(reg, "TbPatientsName").Text = "李昊晗";
                     Helpers.Get<ComboBox>(reg, "cbSex").Text = "F";
                 });
                 Assert.Equal(new[] { "登记新增保存成功" }, texts);
                 DataTable dt = SQLDBBase.ExecuteDataTable("select c.ReportIndex,c.AccessionNumber,c.Status,p.PatientsAlias from CISReport c,pub_Patients p where c.PatientIndex=p.PatientsIndex and p.PatientsID=@p0", id);
                 Assert.Single(dt.Rows.Cast<DataRow>());
                 Assert.Equal("DSA" + dt.Rows[0]["ReportIndex"], dt.Rows[0]["AccessionNumber"]);
-                Assert.Equal("zhao deng ji", dt.Rows[0]["PatientsAlias"]);
+                Assert.Equal("li hao han", dt.Rows[0]["PatientsAlias"]);
                 Assert.True(Listed(list, (string)dt.Rows[0]["AccessionNumber"]));
             });
         }
@@ -169,11 +169,11 @@ namespace BaseForm.Tests
                 var save = Helpers.Get<Button>(dict, "BtnSave");
                 tree.SelectedNode = Find(tree.Nodes, "过敏史 [关键节点]");
                 Helpers.Call(dict, "tsmAdd_Click", null, EventArgs.Empty);
-                name.Text = "乳胶过敏";
+                name.Text = "花粉及尘螨过敏";
                 save.PerformClick();
-                TreeNode added = Find(tree.SelectedNode.Nodes, "乳胶过敏");
-                DataTable dt = SQLDBBase.ExecuteDataTable("select DictCode,DictAbbr from pub_Dict where ParentDictCode=37 and DictName='乳胶过敏'");
-                Assert.Equal("RJGM", dt.Rows[0]["DictAbbr"]);
+                TreeNode added = Find(tree.SelectedNode.Nodes, "花粉及尘螨过敏");
+                DataTable dt = SQLDBBase.ExecuteDataTable("select DictCode,DictAbbr from pub_Dict where ParentDictCode=37 and DictName='花粉及尘螨过敏'");
+                Assert.Equal("HFJCMGM", dt.Rows[0]["DictAbbr"]);
 
                 tree.SelectedNode = added;
                 name.Text = "乳胶制品过敏";

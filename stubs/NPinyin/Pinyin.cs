@@ -1,7 +1,9 @@
 // Stand-in for the NPinyin library (not served here): Pinyin.GetPinyin, GetInitials, ConvertEncoding.
 // A hanzi of GB2312's first level (rows 16-55, which GB2312 lays out in pinyin order) is looked up
-// in PinyinTable by its GB2312 code; every other character passes through unchanged.
+// in PinyinTable by its GB2312 code, one of the second level (rows 56-87) in PinyinTable.Level2;
+// every other character passes through unchanged.
 using System;
+using System.Collections.Generic;
 using System.Text;
 
 namespace NPinyin
@@ -9,11 +11,28 @@ namespace NPinyin
     public static class Pinyin
     {
         private static Encoding gb2312;
+        private static Dictionary<char, string> level2;
 
         private static Encoding Gb2312
         {
             // Under Mono this encoding comes from I18N.CJK (part of mono-complete).
             get { return gb2312 ?? (gb2312 = Encoding.GetEncoding("GB2312")); }
+        }
+
+        /// <summary>The second-level hanzi with their syllables, read from PinyinTable.Level2 once.</summary>
+        private static Dictionary<char, string> Level2
+        {
+            get
+            {
+                if (level2 != null) return level2;
+                Dictionary<char, string> map = new Dictionary<char, string>();
+                foreach (string entry in PinyinTable.Level2)
+                {
+                    int space = entry.IndexOf(' ');
+                    for (int i = space + 1; i < entry.Length; i++) map[entry[i]] = entry.Substring(0, space);
+                }
+                return level2 = map;
+            }
         }
 
         /// <summary>
@@ -74,7 +93,7 @@ namespace NPinyin
             return to.GetString(bytes);
         }
 
-        /// <summary>The syllable of a first-level GB2312 hanzi, or null for any other character.</summary>
+        /// <summary>The syllable of a GB2312 hanzi, or null for any other character.</summary>
         private static string Syllable(char c, Encoding encoding)
         {
             if (c < 0x80) return null;
@@ -83,7 +102,8 @@ namespace NPinyin
             if (bytes.Length != 2 || bytes[1] < 0xA1 || bytes[1] == 0xFF) return null;
             int code = bytes[0] * 256 + bytes[1];
             int[] starts = PinyinTable.Starts;
-            if (code < starts[0] || code > PinyinTable.LastCode) return null;
+            if (code < starts[0]) return null;
+            if (code > PinyinTable.LastCode) return Level2.TryGetValue(c, out string syllable) ? syllable : null;
             int i = Array.BinarySearch(starts, code);
             if (i < 0) i = ~i - 1;
             return PinyinTable.Syllables[i];
