@@ -235,6 +235,7 @@ namespace com.soltalin.BaseForm
             this.button2.TabIndex = 74;
             this.button2.Text = "下移";
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.BtExamineNameMove_Click);
             // 
             // button1
             // 
@@ -244,6 +245,7 @@ namespace com.soltalin.BaseForm
             this.button1.TabIndex = 73;
             this.button1.Text = "上移";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.BtExamineNameMove_Click);
             // 
             // label9
             // 

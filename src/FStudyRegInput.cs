@@ -61,6 +61,8 @@ namespace com.soltalin.BaseForm
             TbPatientsComments.Text = tb.Rows[0]["PatientsComments"].ToString();
             cbLab.Text = tb.Rows[0]["Lab"].ToString();
             CbExamineType.Text = tb.Rows[0]["ExamineType"].ToString();
+            DtpStudyDate.Value = (DateTime)tb.Rows[0]["StudyDate"];
+            DtpRegDate.Value = (DateTime)tb.Rows[0]["RegDate"];
             // A registration whose Status is 2 can be viewed but not saved from this form.
             if (tb.Rows[0]["Status"].ToString()=="2")
             {
@@ -330,6 +332,26 @@ namespace com.soltalin.BaseForm
                 ListViewItem lvItem = LvExamineName.Items[i];
                 lvItem.Text = (i + 1).ToString();
             }
+        }
+        /// <summary>
+        /// 上移、下移: the selected row's operation and surgeon change places with the row above
+        /// or below; the row numbers stay, and the selection follows the moved row.
+        /// </summary>
+        private void BtExamineNameMove_Click(object sender, EventArgs e)
+        {
+            if (LvExamineName.SelectedItems.Count < 1) return;
+            ListViewItem lvItem = LvExamineName.SelectedItems[0];
+            int nOther = lvItem.Index + (sender == button1 ? -1 : 1);
+            // The first row has nothing above it, the last nothing below.
+            if (nOther < 0 || nOther >= LvExamineName.Items.Count) return;
+            ListViewItem lvOther = LvExamineName.Items[nOther];
+            for (int i = 1; i <= 2; i++)
+            {
+                string sText = lvItem.SubItems[i].Text;
+                lvItem.SubItems[i].Text = lvOther.SubItems[i].Text;
+                lvOther.SubItems[i].Text = sText;
+            }
+            lvOther.Selected = true;
         }
         /// <summary>
         /// 病人编号回车事件

@@ -60,9 +60,11 @@ namespace BaseForm.Tests
         }
 
         [Fact]
-        public void EditRegistrationChangesTheSelectedStudy()
+        public void EditRegistrationKeepsTheDatesAndSavesTheReorderedSurgeries()
         {
             string acc = Helpers.NewCase("钱修改");
+            SQLDBBase.ExecuteSql("update CISReport set StudyDate=@p1,RegDate=@p2,ExamineName='冠状动脉造影术|经皮冠状动脉介入术|主动脉内球囊反搏术',ExamineDoctor='李明|王建国|张志强' where AccessionNumber=@p0",
+                acc, new DateTime(2026, 12, 20), new DateTime(2026, 12, 10, 9, 15, 0));
             OnList(list =>
             {
                 list.DoRefresh();
@@ -71,14 +73,24 @@ namespace BaseForm.Tests
                 var texts = SaveThrough(Helpers.Get<ToolStripButton>(list, "tsbEditReg"), reg =>
                 {
                     Assert.Equal("钱修改", Helpers.Get<TextBox>(reg, "TbPatientsName").Text);
-                    Helpers.Get<DateTimePicker>(reg, "DtpStudyDate").Value = new DateTime(2030, 1, 2);
+                    var rows = Helpers.Get<ListView>(reg, "LvExamineName");
+                    Button up = Helpers.Get<Button>(reg, "button1"), down = Helpers.Get<Button>(reg, "button2");
+                    // Nothing moves with no row selected, nor past the first or the last row.
+                    down.PerformClick();
+                    rows.Items[1].Selected = true;
+                    up.PerformClick();
+                    up.PerformClick();
+                    rows.Items[1].Selected = true;
+                    down.PerformClick();
+                    down.PerformClick();
                 });
                 Assert.Equal(new[] { "登记修改成功" }, texts);
-                DataTable dt = SQLDBBase.ExecuteDataTable("select StudyDate,ExamineName,ExamineDoctor from CISReport where AccessionNumber=@p0", acc);
-                Assert.Equal(new DateTime(2030, 1, 2), dt.Rows[0]["StudyDate"]);
-                Assert.Equal("冠状动脉造影术", dt.Rows[0]["ExamineName"]);
-                Assert.Equal("李明", dt.Rows[0]["ExamineDoctor"]);
-                Assert.Equal(new DateTime(2030, 1, 2), grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["colAccessionNumber"].FormattedValue == acc).Cells["colStudyDate"].Value);
+                DataTable dt = SQLDBBase.ExecuteDataTable("select StudyDate,RegDate,ExamineName,ExamineDoctor from CISReport where AccessionNumber=@p0", acc);
+                Assert.Equal(new DateTime(2026, 12, 20), dt.Rows[0]["StudyDate"]);
+                Assert.Equal(new DateTime(2026, 12, 10, 9, 15, 0), dt.Rows[0]["RegDate"]);
+                Assert.Equal("经皮冠状动脉介入术|主动脉内球囊反搏术|冠状动脉造影术", dt.Rows[0]["ExamineName"]);
+                Assert.Equal("王建国|张志强|李明", dt.Rows[0]["ExamineDoctor"]);
+                Assert.Equal(dt.Rows[0]["ExamineName"], grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["colAccessionNumber"].FormattedValue == acc).Cells["colExamineName"].Value);
             });
         }
 
