@@ -155,6 +155,10 @@ namespace com.soltalin.BaseForm
                     MessageBox.Show("本次治疗必须选择至少一项手术"); 
                     return;
                 }
+            }
+            // The procedures are checked under every plan: another plan leaves them all unticked,
+            // so a procedure that already has detail rows stops the change of plan too.
+            {
                 //先记录实际手术
                 if (ChbPCI.Checked)
                 {
@@ -322,13 +326,18 @@ namespace com.soltalin.BaseForm
             records[++nFieldIndex] = new SQLDBBase.FieldDataItem("RecordDate", DateTime.Now, SQLDBBase.FieldDataType.TYPE_DATE_TIME);
 
             // "-1" means a new lesion. Only an update adds DetailIndex, appended after every other
-            // field.
+            // field. A save that writes no row keeps the dialog open.
             if (m_sCoronaryDetailIndex == "-1")
             {
                 //新增
                 if (SQLDBBase.InsertRecord("CoronaryDetail", nFieldIndex+1, records) == 1)
                 {
                    
+                }
+                else
+                {
+                    MessageBox.Show("病变信息保存失败");
+                    return;
                 }
             }
             else
@@ -337,6 +346,11 @@ namespace com.soltalin.BaseForm
                 if (SQLDBBase.UpdateRecord("CoronaryDetail", nFieldIndex+1, records) == 1)
                 {
                     
+                }
+                else
+                {
+                    MessageBox.Show("病变信息更新失败");
+                    return;
                 }
             }
             // Setting DialogResult ends ShowDialog with OK and closes the dialog.

@@ -197,8 +197,7 @@ namespace com.soltalin.BaseForm
                 m_nEquipmentIndex = -1;
                 if (dt_1!=null && dt_1.Rows.Count==1)
                 {
-                    // Convert.ToInt16 throws OverflowException for an index above 32767.
-                    m_nEquipmentIndex = Convert.ToInt16(dt_1.Rows[0]["EquipmentIndex"]);
+                    m_nEquipmentIndex = Convert.ToInt32(dt_1.Rows[0]["EquipmentIndex"]);
                 }
             }
 
@@ -257,11 +256,15 @@ namespace com.soltalin.BaseForm
                 fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentIndex", sCoronaryEquipmentIndex, SQLDBBase.FieldDataType.TYPE_NUMERIC);
 
 
-                // A row whose insert does not return 1 is passed over without notice. The loop
-                // moves on, and the dialog still ends with OK.
+                // A row whose insert does not return 1 is named in a message. The loop moves on,
+                // and the dialog still ends with OK, so the lesion's list shows what was saved.
                 if (SQLDBBase.InsertRecord("CoronaryEquipmentDetail", iField + 1, fieldDataItems) == 1)
                 {
                     DoClear();
+                }
+                else
+                {
+                    MessageBox.Show("耗材保存失败：" + DgvEquipment["EquipmentName", i].Value);
                 }
             }
             DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -8,7 +8,8 @@ namespace com.soltalin.BaseForm
     public partial class FCoronaryInput : Form
     {
         /// <summary>
-        /// Stays -1 until DoEdit is called, so a save then goes down the insert path.
+        /// -1 until DoEdit is called or a first save inserts the row. While it is -1, a save goes
+        /// down the insert path.
         /// </summary>
         private int m_nCoronaryIndex = -1;
         public FCoronaryInput()
@@ -109,6 +110,8 @@ namespace com.soltalin.BaseForm
             {
                 if (SQLDBBase.InsertRecord("Coronary", nPosField + 1, aField) == 1)
                 {
+                    // The new row's index is kept, so the next save updates it.
+                    m_nCoronaryIndex = Convert.ToInt32(SQLDBBase.GetSingle("select max(CoronaryIndex) from Coronary where AccessionNumber=@p0", SysData.AccessionNumber));
                     MessageBox.Show("冠脉造影保存成功");
                 }
                 else

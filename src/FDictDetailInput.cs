@@ -210,7 +210,7 @@ namespace com.soltalin.BaseForm
                             m_ResultList[nIndex] = sPNDictName+"%" + sNDictName;
                     }
                     else
-                        m_ResultList.Add(sPNDictName + sNDictName);
+                        m_ResultList.Add(sPNDictName + (e.Node.Parent.Text == sPNDictName ? "" : "%") + sNDictName);
                 }
                 else
                 {
@@ -226,8 +226,9 @@ namespace com.soltalin.BaseForm
                 {
                     string sPNDictName = ProcessText(e.Node.Parent.Text);
                     int nIndex = -1;
-                    // Unchecking finds the merged entry, built the same way as above, and puts
-                    // back the bare parent name.
+                    // Unchecking finds the merged entry, built the same way as above. It is
+                    // dropped while another child of the parent is still merged, else it goes
+                    // back to the bare parent name.
                     if (e.Node.Parent.Text == sPNDictName)
                     {
                         nIndex= m_ResultList.IndexOf(sPNDictName + sNDictName);
@@ -236,7 +237,11 @@ namespace com.soltalin.BaseForm
                         nIndex= m_ResultList.IndexOf(sPNDictName +"%"+ sNDictName);
                     if (nIndex >= 0)
                     {
-                        m_ResultList[nIndex] = sPNDictName;
+                        string sSeparator = e.Node.Parent.Text == sPNDictName ? "" : "%";
+                        if (e.Node.Parent.Nodes.Cast<TreeNode>().Any(n => n.Checked && m_ResultList.Contains(sPNDictName + sSeparator + ProcessText(n.Text))))
+                            m_ResultList.RemoveAt(nIndex);
+                        else
+                            m_ResultList[nIndex] = sPNDictName;
                     }
                 }
                 else

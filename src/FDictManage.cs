@@ -385,9 +385,10 @@ namespace com.soltalin.BaseForm
                 {
                     TreeNode curNode = tvDict.SelectedNode.Nodes.Add(nodeData.sDictName);
                     // The insert does not return the new code, so it is read back by parent code
-                    // and name, with single quotes in the name doubled. If no row comes back, the
-                    // new tree node gets no Tag.
-                    object obj = SQLDBBase.GetSingle("select DictCode from pub_Dict where ParentDictCode=" + nodeData.nParentDictCode.ToString() + " and DictName='" + (nodeData.sDictName ?? "").Replace("'", "''") + "'");
+                    // and name, with single quotes in the name doubled; a sibling of the same name
+                    // has an older, smaller code. If no row comes back, the new tree node gets no
+                    // Tag.
+                    object obj = SQLDBBase.GetSingle("select max(DictCode) from pub_Dict where ParentDictCode=" + nodeData.nParentDictCode.ToString() + " and DictName='" + (nodeData.sDictName ?? "").Replace("'", "''") + "'");
                     if (obj != null)
                     {
                         nodeData.nDictoCode = Convert.ToInt32(obj.ToString());
@@ -420,7 +421,9 @@ namespace com.soltalin.BaseForm
                 data[++j] = new FieldDataItem("DictCode", nodeData.nDictoCode, FieldDataType.TYPE_NUMERIC);
                 if (SQLDBBase.UpdateRecord("pub_Dict", j + 1, data) == 1)
                 {
-                    tvDict.SelectedNode.Text = nodeData.sDictName;
+                    // A key node keeps its marker and colour, as LoadSubMenu shows it.
+                    tvDict.SelectedNode.Text = nodeData.sDictName + (nodeData.nIsKeyDict == 1 ? " [关键节点]" : "");
+                    tvDict.SelectedNode.ForeColor = nodeData.nIsKeyDict == 1 ? Color.RoyalBlue : Color.Empty;
                 }
             }
         }

@@ -363,7 +363,8 @@ namespace com.soltalin.BaseForm
 
         private void tsbSave_Click(object sender, EventArgs e)
         {
-            if (TbEquipmentName.Text == "0") return;
+            // A cleared form has no name, and nothing is saved.
+            if (TbEquipmentName.Text == "") return;
 
             // The shared fields fill 13 slots (j ends at 12). An update adds two more, for 15 of
             // the 18.

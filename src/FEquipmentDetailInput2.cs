@@ -75,8 +75,8 @@ namespace com.soltalin.BaseForm
             float zxyl = 0f;
             float zdyl = 0f;
             float sfsj = 0f;
-            // Enabled stands in for nType == 0. When the fields are disabled nothing is parsed,
-            // including the quantity.
+            // Enabled stands in for nType == 0. When the fields are disabled only the quantity is
+            // checked.
             if (TbZxyl.Enabled)
             {
                 try
@@ -94,6 +94,11 @@ namespace com.soltalin.BaseForm
                     MessageBox.Show("最大压力，最小压力，释放时间请输入数字");
                     return;
                 }
+            }
+            else if (!short.TryParse(TbNumber.Text, out short nNumber))
+            {
+                MessageBox.Show("数量请输入整数");
+                return;
             }
             // Seven of the fifteen slots are used.
             SQLDBBase.FieldDataItem[] fieldDataItems = new SQLDBBase.FieldDataItem[15];

@@ -87,12 +87,11 @@ namespace com.soltalin.BaseForm
                 string s = "";
                 if (ParentNode.Level >= 1)
                 {
-                    // The outline number is sliced from the start of the parent's text, one
-                    // character per number part plus the dots between them. A level-1 parent "3
-                    // Name" gives "3", so its second child becomes "3.2". A level-2 parent "3.2
-                    // Name" gives "3.2", so its children become "3.2.1", "3.2.2". The root holds
-                    // only the dictionary name, so its children get plain "1", "2".
-                    s = ParentNode.Text.Substring(0, (ParentNode.Level - 1) * 2 + 1).Trim() + "." + (ParentNode.Nodes.Count + 1).ToString();
+                    // The outline number is the parent's text before its first space. A level-1
+                    // parent "3  Name" gives "3", so its second child becomes "3.2". A level-2
+                    // parent "3.10  Name" gives "3.10", so its children become "3.10.1", "3.10.2".
+                    // The root holds only the dictionary name, so its children get plain "1", "2".
+                    s = ParentNode.Text.Split(' ')[0] + "." + (ParentNode.Nodes.Count + 1).ToString();
                 }
                 else
                 {

@@ -29,16 +29,17 @@ namespace com.soltalin.BaseForm
             TbAccessionNumber.Text = dt.Rows[0]["AccessionNumber"].ToString();
             TbPatientsID.Text = dt.Rows[0]["PatientsID"].ToString();
             TbPatientsName.Text = dt.Rows[0]["PatientsName"].ToString();
-            // These casts need non-null date columns; a DBNull value throws here.
+            // The birth, registration and study dates are cast and must not be null. The times of
+            // a study not yet ended, or a patient not yet discharged, may be null and show empty.
             TbBirthday.Text = ((DateTime)dt.Rows[0]["Birthday"]).ToShortDateString();
             TbSex.Text = dt.Rows[0]["PatientsSex"].ToString();
             TbLab.Text = dt.Rows[0]["Lab"].ToString();
             TbRegDate.Text = ((DateTime)dt.Rows[0]["RegDate"]).ToString();
             TbStudyDate.Text = ((DateTime)dt.Rows[0]["StudyDate"]).ToLongDateString();
-            TbStudyStartDate.Text = ((DateTime)dt.Rows[0]["StudyStartDate"]).ToString();
-            TbStudyEndDate.Text = ((DateTime)dt.Rows[0]["StudyEndDate"]).ToString();
-            TbEnterDate.Text = ((DateTime)dt.Rows[0]["EnterDate"]).ToString();
-            TbLeaveDate.Text = ((DateTime)dt.Rows[0]["LeaveDate"]).ToString();
+            TbStudyStartDate.Text = dt.Rows[0]["StudyStartDate"].ToString();
+            TbStudyEndDate.Text = dt.Rows[0]["StudyEndDate"].ToString();
+            TbEnterDate.Text = dt.Rows[0]["EnterDate"].ToString();
+            TbLeaveDate.Text = dt.Rows[0]["LeaveDate"].ToString();
 
             TbPatientsComments.Text = dt.Rows[0]["ImportantItem"].ToString();
             TbPatientAge.Text = SysData.GetPatientAge((DateTime)dt.Rows[0]["StudyDate"], (DateTime)dt.Rows[0]["Birthday"]).ToString();
@@ -81,6 +82,7 @@ namespace com.soltalin.BaseForm
             }
 
             CbSteml.Checked = false;
+            GbSteml.Enabled = false;
             // A null or DBNull Stemi value leaves the box unchecked.
             if (dt.Rows[0]["Stemi"] != null && dt.Rows[0]["Stemi"] != DBNull.Value) CbSteml.Checked = (bool)dt.Rows[0]["Stemi"];
             // The STEMI timings are loaded only for STEMI cases.

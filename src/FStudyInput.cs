@@ -53,9 +53,14 @@ namespace com.soltalin.BaseForm
 		public bool doEditStudy(string sAccessionNumber, Edit_Mode EditMode)
 		{
 			// A new record has nothing to load. The boxes are filled only by the Load handler from
-			// SysData.
+			// SysData. The save still needs the case's patient, and each grid its one blank row.
 			if (EditMode == Edit_Mode.AddNew)//新建
 			{
+				m_nPatientsIndex = Convert.ToInt32(SQLDBBase.GetSingle("select PatientIndex from CISReport where AccessionNumber=@p0", sAccessionNumber) ?? -1);
+				DgvExamine.Rows.Add("", "", "操作", "上移");
+				DgvTech.Rows.Add("", "编辑", "上移");
+				DgvPhysician.Rows.Add("", "编辑", "上移");
+				DgvNurse.Rows.Add("", "编辑", "上移");
 				return true;   //新建的检查没有数据
 			}
 
@@ -79,10 +84,11 @@ namespace com.soltalin.BaseForm
 			CbLab.Text = dt.Rows[0]["Lab"].ToString();
 			DtpRegDate.Value = (DateTime)dt.Rows[0]["RegDate"];
 			DtpStudyDate.Value = (DateTime)dt.Rows[0]["StudyDate"];
-			DtpStudyStartDate.Value = (DateTime)dt.Rows[0]["StudyStartDate"];
-			DtpStudyEndDate.Value = (DateTime)dt.Rows[0]["StudyEndDate"];
-			DtpEnterDate.Value = (DateTime)dt.Rows[0]["EnterDate"];
-			DtpLeaveDate.Value = (DateTime)dt.Rows[0]["LeaveDate"];
+			// A time not yet recorded (null) leaves its picker at its current value.
+			DtpStudyStartDate.Value = dt.Rows[0]["StudyStartDate"] as DateTime? ?? DtpStudyStartDate.Value;
+			DtpStudyEndDate.Value = dt.Rows[0]["StudyEndDate"] as DateTime? ?? DtpStudyEndDate.Value;
+			DtpEnterDate.Value = dt.Rows[0]["EnterDate"] as DateTime? ?? DtpEnterDate.Value;
+			DtpLeaveDate.Value = dt.Rows[0]["LeaveDate"] as DateTime? ?? DtpLeaveDate.Value;
 			// Reset first so that a null or DBNull Stemi loads as unchecked. Changing Checked also
 			// runs CbSteml_CheckedChanged, which sets the enabled state of the STEMI controls.
 			CbSteml.Checked = false;
@@ -499,9 +505,15 @@ namespace com.soltalin.BaseForm
 		{
 			if (HasCurrentCell(DgvExamine) && DgvExamine.CurrentCell.ColumnIndex == 2)
 			{
-				// Removing rows can leave the grid empty. The save step then writes empty strings
-				// for that list.
-				DgvExamine.Rows.RemoveAt(DgvExamine.CurrentCell.RowIndex);
+				// The only row is emptied rather than removed, so the grid keeps the row whose
+				// button adds the next one. The save step then writes empty strings for that list.
+				if (DgvExamine.Rows.Count == 1)
+				{
+					DgvExamine[0, 0].Value = "";
+					DgvExamine[1, 0].Value = "";
+				}
+				else
+					DgvExamine.Rows.RemoveAt(DgvExamine.CurrentCell.RowIndex);
 			}
 		}
 
@@ -589,7 +601,11 @@ namespace com.soltalin.BaseForm
 		{
 			if (HasCurrentCell(dgv) && dgv.CurrentCell.ColumnIndex == 1)
 			{
-				dgv.Rows.RemoveAt(dgv.CurrentCell.RowIndex);
+				// As with the surgeries, the only row is emptied and kept for its add button.
+				if (dgv.Rows.Count == 1)
+					dgv[0, 0].Value = "";
+				else
+					dgv.Rows.RemoveAt(dgv.CurrentCell.RowIndex);
 			}
 		}
 

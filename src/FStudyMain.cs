@@ -110,6 +110,7 @@ namespace com.soltalin.BaseForm {
                         }
                     }
                 }
+                frmTemp.Dispose();
             }
             else if (item.Text == "帧图像处理") {
                 XMLInfo xmlinfo = new XMLInfo();
@@ -125,6 +126,7 @@ namespace com.soltalin.BaseForm {
                         }
                     }
                 }
+                frmTemp.Dispose();
             }
             else if(item.Text == "结束编辑") {
                 DialogResult = DialogResult.OK;

@@ -65,6 +65,9 @@ namespace BaseForm.Tests
                 new[] { r["EquipmentName"], r["Price"], r["Number"], r["Source"], r["BatchCode"], r["ExpiryDate"], r["RecordCode"] });
             Assert.Equal(2980.0, GridCost(f));
             Assert.Equal("", Helpers.Get<TextBox>(f, "TbMainBarCode").Text);
+            // Saving the cleared form books nothing.
+            Helpers.Get<ToolStripButton>(f, "tsbSave").PerformClick();
+            Assert.Equal(1, Booked().Rows.Count);
         }
 
         [Fact]

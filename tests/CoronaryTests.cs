@@ -75,6 +75,19 @@ namespace BaseForm.Tests
             {
                 form.Close();
             }
+            // The base information form on its own keeps the row its first save made.
+            acc = Helpers.NewCase("冠脉甲二");
+            using (var input = new FCoronaryInput())
+            {
+                input.Show();
+                var save = Ctl<ToolStripButton>(input, "tsbSave");
+                Ctl<TextBox>(input, "TbBgsj").Text = "8";
+                Ctl<TextBox>(input, "TbFsjl").Text = "500";
+                Helpers.Answering(DialogResult.OK, save.PerformClick);
+                Ctl<TextBox>(input, "TbFsjl").Text = "520";
+                Assert.Equal(new[] { "冠脉造影更新成功" }, Helpers.Answering(DialogResult.OK, save.PerformClick));
+                Assert.Equal(520.0, Convert.ToDouble(Assert.Single(ExecuteDataTable("select fsjl from Coronary where AccessionNumber=@p0", acc).Rows.Cast<DataRow>())[0]));
+            }
         }
 
         [Fact]
@@ -186,6 +199,22 @@ namespace BaseForm.Tests
             Ctl<CheckBox>(f, "ChbFFR").Checked = false;
             Assert.Empty(Helpers.Answering(DialogResult.OK, () => Helpers.Call(f, "BtnOk_Click", null, EventArgs.Empty)));
             Assert.Equal("本次治疗+介入治疗", GetSingle("select Clyj from CoronaryDetail where DetailIndex=@p0", lesion));
+            // Another plan would drop the procedure as well.
+            Ctl<RadioButton>(f, "RbDrug").Checked = true;
+            Assert.Equal(new[] { "本病变介入治疗信息已录入，不能取消" }, Helpers.Answering(DialogResult.OK, () => Helpers.Call(f, "BtnOk_Click", null, EventArgs.Empty)));
+            Assert.True(Ctl<RadioButton>(f, "RbThistime").Checked);
+            Assert.Equal("本次治疗+介入治疗", GetSingle("select Clyj from CoronaryDetail where DetailIndex=@p0", lesion));
+        }
+
+        [Fact]
+        public void ALesionSaveThatWritesNoRowKeepsTheDialogOpen()
+        {
+            int lesion = NewLesion("冠脉辛", "药物治疗");
+            var f = OpenLesion(lesion);
+            FillLesion(f, "60");
+            ExecuteSql("delete from CoronaryDetail where DetailIndex=@p0", lesion);
+            Assert.Equal(new[] { "病变信息更新失败" }, Helpers.Answering(DialogResult.OK, () => Helpers.Call(f, "BtnOk_Click", null, EventArgs.Empty)));
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
         }
 
         [Fact]
@@ -238,6 +267,12 @@ namespace BaseForm.Tests
             {
                 form.Close();
             }
+            // A link to a device whose index is past 16 bits opens too.
+            ExecuteSql("insert into CISEquipment(EquipmentIndex,AccessionNumber,EquipmentName) values(40000,@p0,'冠脉球囊')", SysData.AccessionNumber);
+            ExecuteSql("insert into CoronaryEquipmentDetail(CoronaryDetailIndex,EquipmentIndex,EquipmentName) values(@p0,40000,'冠脉球囊')", lesion);
+            object link = GetSingle("select DetailIndex from CoronaryEquipmentDetail where EquipmentIndex=40000");
+            using (var input = new FCoronaryEquipmentInput())
+                Assert.True(input.DoEdit(lesion, Convert.ToInt32(link), Edit_Mode.Edit));
         }
 
         /// <summary>

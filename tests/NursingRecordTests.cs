@@ -85,6 +85,27 @@ namespace BaseForm.Tests
         }
 
         [Fact]
+        public void OutlineNumbersKeepPartsOfTenAndMore()
+        {
+            string group = "cs" + DateTime.Now.Ticks;
+            ExecuteSql("insert into pub_Dict(DictName,DictAbbr,ParentDictCode,DictLevel) values('测试记录',@p0,25,1)", group);
+            object root = GetSingle("select DictCode from pub_Dict where DictAbbr=@p0", group);
+            for (int i = 1; i <= 10; i++)
+                ExecuteSql("insert into pub_Dict(DictName,DictAbbr,ParentDictCode,DictIndex) values(@p0,'x',@p1,@p2)", "项目" + i, root, i);
+            ExecuteSql("insert into pub_Dict(DictName,DictAbbr,ParentDictCode) select '子项','y',DictCode from pub_Dict where DictName='项目10' and ParentDictCode=@p0", root);
+            Helpers.NewCase("护理编号");
+            FReportInfo f = Open(group, "护理评估");
+            try
+            {
+                Assert.Equal("10.1  子项", Find(Helpers.Get<TreeView>(f, "tvDict").Nodes, "子项").Text);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void EditChangesAnEntryAndDeleteRemovesIt()
         {
             string acc = Helpers.NewCase("护理乙");

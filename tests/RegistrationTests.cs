@@ -179,19 +179,49 @@ namespace BaseForm.Tests
                 var tree = Helpers.Get<TreeView>(dict, "tvDict");
                 var name = Helpers.Get<TextBox>(dict, "TbDictName");
                 var save = Helpers.Get<Button>(dict, "BtnSave");
-                tree.SelectedNode = Find(tree.Nodes, "过敏史 [关键节点]");
-                Helpers.Call(dict, "tsmAdd_Click", null, EventArgs.Empty);
-                name.Text = "花粉及尘螨过敏";
-                save.PerformClick();
-                TreeNode added = Find(tree.SelectedNode.Nodes, "花粉及尘螨过敏");
-                DataTable dt = SQLDBBase.ExecuteDataTable("select DictCode,DictAbbr from pub_Dict where ParentDictCode=37 and DictName='花粉及尘螨过敏'");
-                Assert.Equal("HFJCMGM", dt.Rows[0]["DictAbbr"]);
+                TreeNode parent = Find(tree.Nodes, "过敏史 [关键节点]");
+                // The second of two siblings of the same name is the one renamed below.
+                for (int i = 0; i < 2; i++)
+                {
+                    tree.SelectedNode = parent;
+                    Helpers.Call(dict, "tsmAdd_Click", null, EventArgs.Empty);
+                    name.Text = "花粉及尘螨过敏";
+                    save.PerformClick();
+                }
+                TreeNode added = parent.Nodes.Cast<TreeNode>().Last();
+                DataTable dt = SQLDBBase.ExecuteDataTable("select DictCode,DictAbbr from pub_Dict where ParentDictCode=37 and DictName='花粉及尘螨过敏' order by DictCode");
+                Assert.Equal("HFJCMGM", dt.Rows[1]["DictAbbr"]);
 
                 tree.SelectedNode = added;
                 name.Text = "乳胶制品过敏";
                 save.PerformClick();
                 Assert.Equal("乳胶制品过敏", added.Text);
-                Assert.Equal("RJZPGM", SQLDBBase.GetSingle("select DictAbbr from pub_Dict where DictCode=@p0 and DictName='乳胶制品过敏'", dt.Rows[0]["DictCode"]));
+                Assert.Equal("RJZPGM", SQLDBBase.GetSingle("select DictAbbr from pub_Dict where DictCode=@p0 and DictName='乳胶制品过敏'", dt.Rows[1]["DictCode"]));
+                Assert.Equal("花粉及尘螨过敏", SQLDBBase.GetSingle("select DictName from pub_Dict where DictCode=@p0", dt.Rows[0]["DictCode"]));
+            }
+        }
+
+        [Fact]
+        public void PickerMergesTickedChildrenIntoTheirParentAndTakesEachOutAgain()
+        {
+            string group = "cs" + DateTime.Now.Ticks;
+            SQLDBBase.ExecuteSql("insert into pub_Dict(DictName,DictAbbr,ParentDictCode) values('测试组',@p0,25)", group);
+            object root = SQLDBBase.GetSingle("select DictCode from pub_Dict where DictAbbr=@p0", group);
+            SQLDBBase.ExecuteSql("insert into pub_Dict(DictName,ParentDictCode) values('钙化病变|请选程度',@p0)", root);
+            object parent = SQLDBBase.GetSingle("select DictCode from pub_Dict where ParentDictCode=@p0", root);
+            SQLDBBase.ExecuteSql("insert into pub_Dict(DictName,ParentDictCode,DictIndex) values('轻度',@p0,1),('重度',@p0,2)", parent);
+            using (var f = new FDictDetailInput { m_DictAbbr = group })
+            {
+                f.Show();
+                TreeNode p = Helpers.Get<TreeView>(f, "tvDict").Nodes[0].Nodes[0];
+                var steps = new[] { (p, true, "钙化病变"), (p.Nodes[0], true, "钙化病变%轻度"), (p.Nodes[1], true, "钙化病变%轻度|钙化病变%重度"),
+                    (p.Nodes[1], false, "钙化病变%轻度"), (p.Nodes[1], true, "钙化病变%轻度|钙化病变%重度"),
+                    (p.Nodes[0], false, "钙化病变%重度"), (p.Nodes[1], false, "钙化病变"), (p, false, "") };
+                foreach (var (node, check, result) in steps)
+                {
+                    node.Checked = check;
+                    Assert.Equal(result, f.GetDictName());
+                }
             }
         }
 

@@ -87,6 +87,49 @@ namespace BaseForm.Tests
         }
 
         [Fact]
+        public void AStudyWhoseEndAndLeaveTimesAreNotRecordedOpensAndLoadsForEditing()
+        {
+            string acc = Helpers.NewCase("未完丙");
+            SQLDBBase.ExecuteSql("update CISReport set StudyEndDate=null,LeaveDate=null where AccessionNumber=@p0", acc);
+            using (var info = new FStudyInfo())
+            {
+                Assert.True(info.DoEdit(acc));
+                Assert.Equal("", Helpers.Get<TextBox>(info, "TbLeaveDate").Text);
+            }
+            using (var input = new FStudyInput())
+                Assert.True(input.doEditStudy(acc, Edit_Mode.Edit));
+        }
+
+        [Fact]
+        public void ANewStudyAndGridsWhoseOnlyRowIsDeletedStillTakeRowsAndSave()
+        {
+            string acc = Helpers.NewCase("新建丁");
+            using (var input = new FStudyInput())
+            {
+                input.doEditStudy(acc, Edit_Mode.AddNew);
+                input.Show();
+                var examine = Helpers.Get<DataGridView>(input, "DgvExamine");
+                var tech = Helpers.Get<DataGridView>(input, "DgvTech");
+                examine[0, 0].Value = "冠状动脉造影术";
+                examine.CurrentCell = examine[2, 0];
+                Helpers.Call(input, "TsmiExmineDelete_Click", null, EventArgs.Empty);
+                Helpers.Call(input, "TsmiExamineAdd_Click", null, EventArgs.Empty);
+                Assert.Equal(2, examine.Rows.Count);
+                examine[0, 0].Value = "经皮冠状动脉介入术";
+                examine[1, 0].Value = "王建国";
+                tech.CurrentCell = tech[1, 0];
+                Helpers.Call(input, "删除技师ToolStripMenuItem_Click", null, EventArgs.Empty);
+                Helpers.Call(input, "添加技师ToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(2, tech.Rows.Count);
+                tech[0, 0].Value = "赵技师";
+                Assert.Empty(Helpers.Answering(DialogResult.OK, Helpers.Get<ToolStripButton>(input, "tsbSave").PerformClick));
+                Assert.Equal(DialogResult.OK, input.DialogResult);
+            }
+            DataTable dt = SQLDBBase.ExecuteDataTable("select ExamineName,ExamineDoctor,Tech from CISReport where AccessionNumber=@p0", acc);
+            Assert.Equal(new object[] { "经皮冠状动脉介入术", "王建国", "赵技师" }, dt.Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void AModuleOpensAsATabAndOnCloseStampsItsLeaveTimeAndShowsTheSelectedTab()
         {
             string acc = Helpers.NewCase("模块丙");
