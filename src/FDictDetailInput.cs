@@ -227,8 +227,8 @@ namespace com.soltalin.BaseForm
                     string sPNDictName = ProcessText(e.Node.Parent.Text);
                     int nIndex = -1;
                     // Unchecking finds the merged entry, built the same way as above. It is
-                    // dropped while another child of the parent is still merged, else it goes
-                    // back to the bare parent name.
+                    // dropped while another child of the parent is still merged or the bare
+                    // parent name is listed already, else it goes back to the bare parent name.
                     if (e.Node.Parent.Text == sPNDictName)
                     {
                         nIndex= m_ResultList.IndexOf(sPNDictName + sNDictName);
@@ -238,7 +238,8 @@ namespace com.soltalin.BaseForm
                     if (nIndex >= 0)
                     {
                         string sSeparator = e.Node.Parent.Text == sPNDictName ? "" : "%";
-                        if (e.Node.Parent.Nodes.Cast<TreeNode>().Any(n => n.Checked && m_ResultList.Contains(sPNDictName + sSeparator + ProcessText(n.Text))))
+                        if (e.Node.Parent.Nodes.Cast<TreeNode>().Any(n => n.Checked && m_ResultList.Contains(sPNDictName + sSeparator + ProcessText(n.Text)))
+                            || m_ResultList.Contains(sPNDictName))
                             m_ResultList.RemoveAt(nIndex);
                         else
                             m_ResultList[nIndex] = sPNDictName;

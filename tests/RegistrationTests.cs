@@ -216,7 +216,9 @@ namespace BaseForm.Tests
                 TreeNode p = Helpers.Get<TreeView>(f, "tvDict").Nodes[0].Nodes[0];
                 var steps = new[] { (p, true, "钙化病变"), (p.Nodes[0], true, "钙化病变%轻度"), (p.Nodes[1], true, "钙化病变%轻度|钙化病变%重度"),
                     (p.Nodes[1], false, "钙化病变%轻度"), (p.Nodes[1], true, "钙化病变%轻度|钙化病变%重度"),
-                    (p.Nodes[0], false, "钙化病变%重度"), (p.Nodes[1], false, "钙化病变"), (p, false, "") };
+                    (p.Nodes[0], false, "钙化病变%重度"), (p.Nodes[1], false, "钙化病变"), (p, false, ""),
+                    (p, true, "钙化病变"), (p.Nodes[0], true, "钙化病变%轻度"), (p, false, "钙化病变%轻度"), (p, true, "钙化病变%轻度|钙化病变"),
+                    (p.Nodes[0], false, "钙化病变") };
                 foreach (var (node, check, result) in steps)
                 {
                     node.Checked = check;
