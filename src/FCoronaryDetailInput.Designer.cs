@@ -532,7 +532,7 @@ namespace com.soltalin.BaseForm
             this.Name = "FCoronaryDetailInput";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "病变编辑";
-            this.Load += new System.EventHandler(this.FCoronaryInput_Load);
+            this.Load += new System.EventHandler(this.FCoronaryDetailInput_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -363,7 +363,7 @@ namespace com.soltalin.BaseForm
             this.Close();
         }
 
-        private void FCoronaryInput_Load(object sender, EventArgs e)
+        private void FCoronaryDetailInput_Load(object sender, EventArgs e)
         {
             CbBbfx.ComboUID = "gmzy_xgxxlr_bbfx";
             CbFzxg.ComboUID = "gmzy_xgxxlr_fzxg";

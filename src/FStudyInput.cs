@@ -34,7 +34,7 @@ namespace com.soltalin.BaseForm
 		/// Load fires when the form is first shown. If doEditStudy ran before that, these three
 		/// boxes are overwritten with the SysData values.
 		/// </summary>
-		private void FStudiesInput_Load(object sender, System.EventArgs e)
+		private void FStudyInput_Load(object sender, System.EventArgs e)
 		{
 			TbAccessionNumber.Text = SysData.AccessionNumber;
 			TbPatientsID.Text = SysData.PatientID;
@@ -1818,7 +1818,7 @@ namespace com.soltalin.BaseForm
                 this.Name = "FStudyInput";
                 this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                 this.Text = "患者信息编辑";
-                this.Load += new System.EventHandler(this.FStudiesInput_Load);
+                this.Load += new System.EventHandler(this.FStudyInput_Load);
                 this.tsToolbar.ResumeLayout(false);
                 this.tsToolbar.PerformLayout();
                 this.CmsExamine.ResumeLayout(false);

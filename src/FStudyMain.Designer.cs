@@ -164,7 +164,7 @@ namespace com.soltalin.BaseForm {
             this.Tag = "";
             this.Text = "StudyMain";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FStudyMain_FormClosing);
-            this.Load += new System.EventHandler(this.FStudyInfo_Load);
+            this.Load += new System.EventHandler(this.FStudyMain_Load);
             this.ResumeLayout(false);
 
         }

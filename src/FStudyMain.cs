@@ -16,7 +16,7 @@ namespace com.soltalin.BaseForm {
         /// The patient-information page is always the first tab, and it is the only page not opened
         /// from the side list.
         /// </summary>
-        private void FStudyInfo_Load(object sender, EventArgs e) {
+        private void FStudyMain_Load(object sender, EventArgs e) {
             WindowState = FormWindowState.Maximized;
             tabControl1.TabPages.Clear();
             panel1.Controls.Clear();

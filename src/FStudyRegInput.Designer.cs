@@ -549,7 +549,7 @@ namespace com.soltalin.BaseForm
             this.Name = "FStudyRegInput";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "患者手术登记";
-            this.Load += new System.EventHandler(this.FStudiesInput_Load);
+            this.Load += new System.EventHandler(this.FStudyRegInput_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.tsToolbar.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace com.soltalin.BaseForm
         /// </summary>
         /// <param name="sender">发送者</param>
         /// <param name="e">事件</param>
-        private void FStudiesInput_Load(object sender, System.EventArgs e)
+        private void FStudyRegInput_Load(object sender, System.EventArgs e)
         {
             cbLab.ComboUID = "ssdj_Lab";
             CbExamineType.ComboUID = "ssdj_ExamineName";
