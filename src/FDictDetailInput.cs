@@ -51,7 +51,7 @@ namespace com.soltalin.BaseForm
                 data.sDictName = MenuName;
                 data.sDictAbbr = DictAbbr;
                 // DictCode must fit in a short, or Convert.ToInt16 throws OverflowException.
-                data.nDictoCode = Convert.ToInt16(MenuCode);
+                data.nDictCode = Convert.ToInt16(MenuCode);
                 dtMenuNode.Tag = data;
                 tvDict.Nodes.Add(dtMenuNode);
                 //菜单
@@ -91,7 +91,7 @@ namespace com.soltalin.BaseForm
                 data.sDictName = dtMenus.Rows[i]["DictName"].ToString();
                 // These direct casts need int columns with no nulls; DBNull or another type throws
                 // InvalidCastException.
-                data.nDictoCode = (int)dtMenus.Rows[i]["DictCode"];
+                data.nDictCode = (int)dtMenus.Rows[i]["DictCode"];
                 data.sDictAbbr= dtMenus.Rows[i]["DictAbbr"].ToString();
                 // CreateMenuTree always passes a node, so roots come from there and not from this
                 // branch.

@@ -85,7 +85,7 @@ namespace com.soltalin.BaseForm
             NodeData nodeData = new NodeData();
             nodeData.sDictName = dt.Rows[0]["DictName"].ToString();
             // These casts need int columns. A DBNull value throws InvalidCastException.
-            nodeData.nDictoCode = (int)dt.Rows[0]["DictCode"];
+            nodeData.nDictCode = (int)dt.Rows[0]["DictCode"];
             nodeData.nDictPosition = (int)dt.Rows[0]["DictPosition"];
             nodeData.nIsKeyDict = (int)dt.Rows[0]["IskeyDict"];
             nodeData.nIsSysDict = (int)dt.Rows[0]["IsSysDict"];
@@ -127,7 +127,7 @@ namespace com.soltalin.BaseForm
                 node.ToolTipText = sCode;
                 NodeData nodeData = new NodeData();
                 nodeData.sDictName = dSub.Rows[i]["DictName"].ToString();
-                nodeData.nDictoCode = (int)dSub.Rows[i]["DictCode"];
+                nodeData.nDictCode = (int)dSub.Rows[i]["DictCode"];
                 nodeData.nDictPosition = (int)dSub.Rows[i]["DictPosition"];
                 nodeData.nIsKeyDict = (int)dSub.Rows[i]["IskeyDict"];
                 nodeData.nIsSysDict = (int)dSub.Rows[i]["IsSysDict"];
@@ -199,7 +199,7 @@ namespace com.soltalin.BaseForm
             ((Control)CbFieldUnit).Text=nodeData.sFieldUnit;
             TbDictAbbr.Text=nodeData.sDictAbbr;
             TbDictName.Text=nodeData.sDictName;
-            TbDictCode.Text = nodeData.nDictoCode.ToString(); ;
+            TbDictCode.Text = nodeData.nDictCode.ToString(); ;
         }
         private bool ValidateData()
         {
@@ -215,7 +215,7 @@ namespace com.soltalin.BaseForm
             NodeData nodeData = (NodeData)node.Tag;
             DoClearEdit();
             // The new entry becomes a child of the selected node, which is where BtnSave adds it.
-            TbParentDictcode.Text = nodeData.nDictoCode.ToString();
+            TbParentDictcode.Text = nodeData.nDictCode.ToString();
             TbParentDictName.Text = nodeData.sDictName;
         }
 
@@ -249,7 +249,7 @@ namespace com.soltalin.BaseForm
                 return;
             }
             // The tree node is removed only when ExecuteSql returns zero or more.
-            if (SQLDBBase.ExecuteSql("delete from pub_Dict where dictCode=" + nodeData.nDictoCode.ToString()) >= 0)
+            if (SQLDBBase.ExecuteSql("delete from pub_Dict where dictCode=" + nodeData.nDictCode.ToString()) >= 0)
             {
                 tvDict.SelectedNode.Remove();
             }
@@ -280,7 +280,7 @@ namespace com.soltalin.BaseForm
             // The parent code comes from the parent node's Tag and overwrites the value
             // GetFromNodeData just set.
             nodeData = (NodeData)e.Node.Parent.Tag;
-            TbParentDictcode.Text = nodeData.nDictoCode.ToString();
+            TbParentDictcode.Text = nodeData.nDictCode.ToString();
             TreeNode tmp = e.Node.Parent;
             TbParentDictName.Text = tmp.Text;
             tmp = tmp.Parent;
@@ -391,7 +391,7 @@ namespace com.soltalin.BaseForm
                     object obj = SQLDBBase.GetSingle("select max(DictCode) from pub_Dict where ParentDictCode=" + nodeData.nParentDictCode.ToString() + " and DictName='" + (nodeData.sDictName ?? "").Replace("'", "''") + "'");
                     if (obj != null)
                     {
-                        nodeData.nDictoCode = Convert.ToInt32(obj.ToString());
+                        nodeData.nDictCode = Convert.ToInt32(obj.ToString());
                         curNode.Tag = nodeData;
                     }
                 }
@@ -401,7 +401,7 @@ namespace com.soltalin.BaseForm
                 NodeData nodeData = (NodeData)tvDict.SelectedNode.Tag;
                 // The edit goes ahead only while the hidden code box still matches the selected
                 // node's own code.
-                if (nodeData.nDictoCode.ToString() != this.TbDictCode.Text)
+                if (nodeData.nDictCode.ToString() != this.TbDictCode.Text)
                 {
                     return;
                 }
@@ -418,7 +418,7 @@ namespace com.soltalin.BaseForm
                 data[++j] = new FieldDataItem("FieldUnit", nodeData.sFieldUnit, FieldDataType.TYPE_TEXT);
                 // DictCode goes after the edited fields. ParentDictCode is not in this list, so an
                 // edit never moves an entry to another parent.
-                data[++j] = new FieldDataItem("DictCode", nodeData.nDictoCode, FieldDataType.TYPE_NUMERIC);
+                data[++j] = new FieldDataItem("DictCode", nodeData.nDictCode, FieldDataType.TYPE_NUMERIC);
                 if (SQLDBBase.UpdateRecord("pub_Dict", j + 1, data) == 1)
                 {
                     // A key node keeps its marker and colour, as LoadSubMenu shows it.

@@ -31,7 +31,7 @@ namespace com.soltalin.BaseForm
                 // Every element must have Title and FieldType attributes; a missing one makes the
                 // indexer return null and throws here.
                 string text = node.Attributes["Title"].Value;
-                string filedtype = node.Attributes["FieldType"].Value;
+                string fieldType = node.Attributes["FieldType"].Value;
                 string field1 = "";
                 string field2 = "";
                 string combo = "";
@@ -39,16 +39,16 @@ namespace com.soltalin.BaseForm
                 QueryData qd = null;
                 // Group elements get a null Tag. Other elements must also have FieldName1,
                 // ComboName and TableName, and NumericalRange ones FieldName2.
-                if (filedtype != "Group")
+                if (fieldType != "Group")
                 {
                     field1 = node.Attributes["FieldName1"].Value;
-                    if (filedtype == "NumericalRange")
+                    if (fieldType == "NumericalRange")
                     {
                         field2 = node.Attributes["FieldName2"].Value;
                     }
                     combo = node.Attributes["ComboName"].Value;
                     tablename = node.Attributes["TableName"].Value;
-                    qd = new QueryData(text, filedtype, field1, field2, combo, tablename);
+                    qd = new QueryData(text, fieldType, field1, field2, combo, tablename);
                 }
 
                 TreeNode tn = new TreeNode(text);

@@ -54,7 +54,7 @@ namespace com.soltalin.BaseForm
                 nodeData.sDictName = sDictName;
                 nodeData.sDictAbbr = m_sDictAbbr;
                 // DictCode must fit a 16-bit integer, or Convert.ToInt16 throws.
-                nodeData.nDictoCode = Convert.ToInt16(sDictCode);
+                nodeData.nDictCode = Convert.ToInt16(sDictCode);
                 tnChild.Tag = nodeData;
                 tvDict.Nodes.Add(tnChild);
 
@@ -110,7 +110,7 @@ namespace com.soltalin.BaseForm
                 nodeData.sDictName = dt2.Rows[i]["DictName"].ToString();
                 // These casts need non-null int columns. A DBNull or another numeric type throws
                 // InvalidCastException.
-                nodeData.nDictoCode = (int)dt2.Rows[i]["DictCode"];
+                nodeData.nDictCode = (int)dt2.Rows[i]["DictCode"];
                 nodeData.sDictAbbr = dt2.Rows[i]["DictAbbr"].ToString();
                 if (ParentNode == null)
                 {
@@ -227,7 +227,7 @@ namespace com.soltalin.BaseForm
             {
                 nodeData = (NodeData)tmpnNode.Tag;
                 FReportTemplateInput2 input2 = new FReportTemplateInput2();
-                if (input2.DoEdit(nodeData.nDictoCode.ToString(), nodeData.sDictName))
+                if (input2.DoEdit(nodeData.nDictCode.ToString(), nodeData.sDictName))
                 {
                     if (input2.ShowDialog() == DialogResult.OK)
                     {
@@ -249,7 +249,7 @@ namespace com.soltalin.BaseForm
                 if (strArray.Count<string>() > 1)
                 {
                     FReportTemplateInput input3 = new FReportTemplateInput();
-                    input3.SetReportTemplateInput(nodeData.nDictoCode.ToString(), tmp);
+                    input3.SetReportTemplateInput(nodeData.nDictCode.ToString(), tmp);
                     if (input3.ShowDialog() == DialogResult.OK)
                     {
                         string str5 = input3.GetReportTemplateInput();

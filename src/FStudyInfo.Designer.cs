@@ -89,7 +89,7 @@ namespace com.soltalin.BaseForm
             this.label23 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
-            this.GbSteml = new System.Windows.Forms.GroupBox();
+            this.GbStemi = new System.Windows.Forms.GroupBox();
             this.CbAdmissionType = new CheckComboBox.CheckComboBox();
             this.DtpInterveneNurserTime = new System.Windows.Forms.DateTimePicker();
             this.DtpInterveneDoctorTime = new System.Windows.Forms.DateTimePicker();
@@ -98,9 +98,9 @@ namespace com.soltalin.BaseForm
             this.label27 = new System.Windows.Forms.Label();
             this.label28 = new System.Windows.Forms.Label();
             this.label29 = new System.Windows.Forms.Label();
-            this.CbSteml = new System.Windows.Forms.CheckBox();
+            this.CbStemi = new System.Windows.Forms.CheckBox();
             this.tsToolbar.SuspendLayout();
-            this.GbSteml.SuspendLayout();
+            this.GbStemi.SuspendLayout();
             this.SuspendLayout();
             // 
             // tsToolbar
@@ -631,22 +631,22 @@ namespace com.soltalin.BaseForm
             this.label25.TabIndex = 159;
             this.label25.Text = "联系电话*";
             // 
-            // GbSteml
+            // GbStemi
             // 
-            this.GbSteml.Controls.Add(this.CbAdmissionType);
-            this.GbSteml.Controls.Add(this.DtpInterveneNurserTime);
-            this.GbSteml.Controls.Add(this.DtpInterveneDoctorTime);
-            this.GbSteml.Controls.Add(this.DtpAdmissionTime);
-            this.GbSteml.Controls.Add(this.label26);
-            this.GbSteml.Controls.Add(this.label27);
-            this.GbSteml.Controls.Add(this.label28);
-            this.GbSteml.Controls.Add(this.label29);
-            this.GbSteml.Enabled = false;
-            this.GbSteml.Location = new System.Drawing.Point(711, 355);
-            this.GbSteml.Name = "GbSteml";
-            this.GbSteml.Size = new System.Drawing.Size(328, 150);
-            this.GbSteml.TabIndex = 158;
-            this.GbSteml.TabStop = false;
+            this.GbStemi.Controls.Add(this.CbAdmissionType);
+            this.GbStemi.Controls.Add(this.DtpInterveneNurserTime);
+            this.GbStemi.Controls.Add(this.DtpInterveneDoctorTime);
+            this.GbStemi.Controls.Add(this.DtpAdmissionTime);
+            this.GbStemi.Controls.Add(this.label26);
+            this.GbStemi.Controls.Add(this.label27);
+            this.GbStemi.Controls.Add(this.label28);
+            this.GbStemi.Controls.Add(this.label29);
+            this.GbStemi.Enabled = false;
+            this.GbStemi.Location = new System.Drawing.Point(711, 355);
+            this.GbStemi.Name = "GbStemi";
+            this.GbStemi.Size = new System.Drawing.Size(328, 150);
+            this.GbStemi.TabIndex = 158;
+            this.GbStemi.TabStop = false;
             // 
             // CbAdmissionType
             // 
@@ -728,16 +728,16 @@ namespace com.soltalin.BaseForm
             this.label29.TabIndex = 0;
             this.label29.Text = "患者入院方式";
             // 
-            // CbSteml
+            // CbStemi
             // 
-            this.CbSteml.AutoSize = true;
-            this.CbSteml.Enabled = false;
-            this.CbSteml.Location = new System.Drawing.Point(711, 329);
-            this.CbSteml.Name = "CbSteml";
-            this.CbSteml.Size = new System.Drawing.Size(54, 16);
-            this.CbSteml.TabIndex = 157;
-            this.CbSteml.Text = "STEMI";
-            this.CbSteml.UseVisualStyleBackColor = true;
+            this.CbStemi.AutoSize = true;
+            this.CbStemi.Enabled = false;
+            this.CbStemi.Location = new System.Drawing.Point(711, 329);
+            this.CbStemi.Name = "CbStemi";
+            this.CbStemi.Size = new System.Drawing.Size(54, 16);
+            this.CbStemi.TabIndex = 157;
+            this.CbStemi.Text = "STEMI";
+            this.CbStemi.UseVisualStyleBackColor = true;
             // 
             // FStudyInfo
             // 
@@ -756,8 +756,8 @@ namespace com.soltalin.BaseForm
             this.Controls.Add(this.label23);
             this.Controls.Add(this.label24);
             this.Controls.Add(this.label25);
-            this.Controls.Add(this.GbSteml);
-            this.Controls.Add(this.CbSteml);
+            this.Controls.Add(this.GbStemi);
+            this.Controls.Add(this.CbStemi);
             this.Controls.Add(this.label22);
             this.Controls.Add(this.TbPatientAge);
             this.Controls.Add(this.TbClinicDiagnose);
@@ -800,8 +800,8 @@ namespace com.soltalin.BaseForm
             this.Text = " 患者信息";
             this.tsToolbar.ResumeLayout(false);
             this.tsToolbar.PerformLayout();
-            this.GbSteml.ResumeLayout(false);
-            this.GbSteml.PerformLayout();
+            this.GbStemi.ResumeLayout(false);
+            this.GbStemi.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -869,7 +869,7 @@ namespace com.soltalin.BaseForm
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.GroupBox GbSteml;
+        private System.Windows.Forms.GroupBox GbStemi;
         private CheckComboBox.CheckComboBox CbAdmissionType;
         private System.Windows.Forms.DateTimePicker DtpInterveneNurserTime;
         private System.Windows.Forms.DateTimePicker DtpInterveneDoctorTime;
@@ -878,6 +878,6 @@ namespace com.soltalin.BaseForm
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.CheckBox CbSteml;
+        private System.Windows.Forms.CheckBox CbStemi;
     }
 }

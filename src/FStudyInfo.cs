@@ -81,14 +81,14 @@ namespace com.soltalin.BaseForm
                 }
             }
 
-            CbSteml.Checked = false;
-            GbSteml.Enabled = false;
+            CbStemi.Checked = false;
+            GbStemi.Enabled = false;
             // A null or DBNull Stemi value leaves the box unchecked.
-            if (dt.Rows[0]["Stemi"] != null && dt.Rows[0]["Stemi"] != DBNull.Value) CbSteml.Checked = (bool)dt.Rows[0]["Stemi"];
+            if (dt.Rows[0]["Stemi"] != null && dt.Rows[0]["Stemi"] != DBNull.Value) CbStemi.Checked = (bool)dt.Rows[0]["Stemi"];
             // The STEMI timings are loaded only for STEMI cases.
-            if (CbSteml.Checked)
+            if (CbStemi.Checked)
             {
-                GbSteml.Enabled = CbSteml.Checked;
+                GbStemi.Enabled = CbStemi.Checked;
                 CbAdmissionType.Text = dt.Rows[0]["AdmissionType"].ToString();
                 // Mono's date picker parses only text in its own custom format.
                 DtpAdmissionTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dt.Rows[0]["AdmissionTime"]);

@@ -90,15 +90,15 @@ namespace com.soltalin.BaseForm
 			DtpEnterDate.Value = dt.Rows[0]["EnterDate"] as DateTime? ?? DtpEnterDate.Value;
 			DtpLeaveDate.Value = dt.Rows[0]["LeaveDate"] as DateTime? ?? DtpLeaveDate.Value;
 			// Reset first so that a null or DBNull Stemi loads as unchecked. Changing Checked also
-			// runs CbSteml_CheckedChanged, which sets the enabled state of the STEMI controls.
-			CbSteml.Checked = false;
+			// runs CbStemi_CheckedChanged, which sets the enabled state of the STEMI controls.
+			CbStemi.Checked = false;
 			if (dt.Rows[0]["Stemi"] != null && dt.Rows[0]["Stemi"] != DBNull.Value)
-				CbSteml.Checked = (bool)dt.Rows[0]["Stemi"];
+				CbStemi.Checked = (bool)dt.Rows[0]["Stemi"];
 			// The STEMI fields are filled only for STEMI records. Otherwise the pickers keep their
 			// previous values.
-			if (CbSteml.Checked)
+			if (CbStemi.Checked)
 			{
-				GbSteml.Enabled = CbSteml.Checked;
+				GbStemi.Enabled = CbStemi.Checked;
 				CbAdmissionType.Text = dt.Rows[0]["AdmissionType"].ToString();
 				// Mono's date picker parses only text in its own custom format.
 				DtpAdmissionTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dt.Rows[0]["AdmissionTime"]);
@@ -330,8 +330,8 @@ namespace com.soltalin.BaseForm
 			items[++index] = new SQLDBBase.FieldDataItem("Tech", smsTech, SQLDBBase.FieldDataType.TYPE_TEXT);
 			items[++index] = new SQLDBBase.FieldDataItem("Physician", sPhysician, SQLDBBase.FieldDataType.TYPE_TEXT);
 			items[++index] = new SQLDBBase.FieldDataItem("Nurse", sNurse, SQLDBBase.FieldDataType.TYPE_TEXT);
-			items[++index] = new SQLDBBase.FieldDataItem("Stemi", (CbSteml.Checked ? 1 : 0), SQLDBBase.FieldDataType.TYPE_BIT);
-			if (CbSteml.Checked)
+			items[++index] = new SQLDBBase.FieldDataItem("Stemi", (CbStemi.Checked ? 1 : 0), SQLDBBase.FieldDataType.TYPE_BIT);
+			if (CbStemi.Checked)
 			{
 				items[++index] = new SQLDBBase.FieldDataItem("AdmissionType", CbAdmissionType.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
 				// These values come from the picker text in the custom "yyyy-MM-dd HH:mm:ss"
@@ -391,15 +391,15 @@ namespace com.soltalin.BaseForm
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void CbSteml_CheckedChanged(object sender, System.EventArgs e)
+		private void CbStemi_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// The child controls are toggled together with the group, so their own Enabled values
 			// match the checkbox as well.
-			GbSteml.Enabled = CbSteml.Checked;
-			CbAdmissionType.Enabled = CbSteml.Checked;
-			DtpAdmissionTime.Enabled = CbSteml.Checked;
-			DtpInterveneDoctorTime.Enabled = CbSteml.Checked;
-			DtpInterveneNurserTime.Enabled = CbSteml.Checked;
+			GbStemi.Enabled = CbStemi.Checked;
+			CbAdmissionType.Enabled = CbStemi.Checked;
+			DtpAdmissionTime.Enabled = CbStemi.Checked;
+			DtpInterveneDoctorTime.Enabled = CbStemi.Checked;
+			DtpInterveneNurserTime.Enabled = CbStemi.Checked;
 		}
 
 		/// <summary>
@@ -501,7 +501,7 @@ namespace com.soltalin.BaseForm
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void TsmiExmineDelete_Click(object sender, System.EventArgs e)
+		private void TsmiExamineDelete_Click(object sender, System.EventArgs e)
 		{
 			if (HasCurrentCell(DgvExamine) && DgvExamine.CurrentCell.ColumnIndex == 2)
 			{
@@ -715,7 +715,7 @@ namespace com.soltalin.BaseForm
 				this.CmsExamine = new System.Windows.Forms.ContextMenuStrip(this.components);
 				this.TsmiExamineEdit = new System.Windows.Forms.ToolStripMenuItem();
 				this.TsmiDoctorEdit = new System.Windows.Forms.ToolStripMenuItem();
-				this.TsmiExmineDelete = new System.Windows.Forms.ToolStripMenuItem();
+				this.TsmiExamineDelete = new System.Windows.Forms.ToolStripMenuItem();
 				this.TsmiExamineAdd = new System.Windows.Forms.ToolStripMenuItem();
 				this.imageList1 = new System.Windows.Forms.ImageList(this.components);
 				this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -763,7 +763,7 @@ namespace com.soltalin.BaseForm
                 this.添加技师ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
                 this.删除技师ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
                 this.dataGridViewButtonXColumn2 = new FastReport.DevComponents.DotNetBar.Controls.DataGridViewButtonXColumn();
-                this.GbSteml = new System.Windows.Forms.GroupBox();
+                this.GbStemi = new System.Windows.Forms.GroupBox();
                 this.CbAdmissionType = new CheckComboBox.CheckComboBox();
                 this.DtpInterveneNurserTime = new System.Windows.Forms.DateTimePicker();
                 this.DtpInterveneDoctorTime = new System.Windows.Forms.DateTimePicker();
@@ -773,7 +773,7 @@ namespace com.soltalin.BaseForm
                 this.label18 = new System.Windows.Forms.Label();
                 this.label15 = new System.Windows.Forms.Label();
                 this.label4 = new System.Windows.Forms.Label();
-                this.CbSteml = new System.Windows.Forms.CheckBox();
+                this.CbStemi = new System.Windows.Forms.CheckBox();
                 this.TbPatientIndex = new System.Windows.Forms.TextBox();
                 this.label14 = new System.Windows.Forms.Label();
                 this.TbPatientsName = new System.Windows.Forms.TextBox();
@@ -804,7 +804,7 @@ namespace com.soltalin.BaseForm
                 this.CmsPhysician.SuspendLayout();
                 ((System.ComponentModel.ISupportInitialize)(this.DgvTech)).BeginInit();
                 this.CmsTech.SuspendLayout();
-                this.GbSteml.SuspendLayout();
+                this.GbStemi.SuspendLayout();
                 this.SuspendLayout();
                 // 
                 // tsToolbar
@@ -885,9 +885,9 @@ namespace com.soltalin.BaseForm
                 this.CmsExamine.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.TsmiExamineEdit,
             this.TsmiDoctorEdit,
-            this.TsmiExmineDelete,
+            this.TsmiExamineDelete,
             this.TsmiExamineAdd});
-                this.CmsExamine.Name = "contextMenuStrip1";
+                this.CmsExamine.Name = "CmsExamine";
                 this.CmsExamine.Size = new System.Drawing.Size(149, 92);
                 // 
                 // TsmiExamineEdit
@@ -904,12 +904,12 @@ namespace com.soltalin.BaseForm
                 this.TsmiDoctorEdit.Text = "编辑手术医生";
                 this.TsmiDoctorEdit.Click += new System.EventHandler(this.TsmiDoctorEdit_Click);
                 // 
-                // TsmiExmineDelete
+                // TsmiExamineDelete
                 // 
-                this.TsmiExmineDelete.Name = "TsmiExmineDelete";
-                this.TsmiExmineDelete.Size = new System.Drawing.Size(148, 22);
-                this.TsmiExmineDelete.Text = "删除记录";
-                this.TsmiExmineDelete.Click += new System.EventHandler(this.TsmiExmineDelete_Click);
+                this.TsmiExamineDelete.Name = "TsmiExamineDelete";
+                this.TsmiExamineDelete.Size = new System.Drawing.Size(148, 22);
+                this.TsmiExamineDelete.Text = "删除记录";
+                this.TsmiExamineDelete.Click += new System.EventHandler(this.TsmiExamineDelete_Click);
                 // 
                 // TsmiExamineAdd
                 // 
@@ -987,9 +987,9 @@ namespace com.soltalin.BaseForm
                 this.groupBox1.Controls.Add(this.DgvNurse);
                 this.groupBox1.Controls.Add(this.DgvPhysician);
                 this.groupBox1.Controls.Add(this.DgvTech);
-                this.groupBox1.Controls.Add(this.GbSteml);
+                this.groupBox1.Controls.Add(this.GbStemi);
                 this.groupBox1.Controls.Add(this.label4);
-                this.groupBox1.Controls.Add(this.CbSteml);
+                this.groupBox1.Controls.Add(this.CbStemi);
                 this.groupBox1.Controls.Add(this.TbPatientIndex);
                 this.groupBox1.Controls.Add(this.label14);
                 this.groupBox1.Controls.Add(this.TbPatientsName);
@@ -1520,22 +1520,22 @@ namespace com.soltalin.BaseForm
                 this.dataGridViewButtonXColumn2.Text = null;
                 this.dataGridViewButtonXColumn2.Width = 50;
                 // 
-                // GbSteml
+                // GbStemi
                 // 
-                this.GbSteml.Controls.Add(this.CbAdmissionType);
-                this.GbSteml.Controls.Add(this.DtpInterveneNurserTime);
-                this.GbSteml.Controls.Add(this.DtpInterveneDoctorTime);
-                this.GbSteml.Controls.Add(this.DtpAdmissionTime);
-                this.GbSteml.Controls.Add(this.label20);
-                this.GbSteml.Controls.Add(this.label19);
-                this.GbSteml.Controls.Add(this.label18);
-                this.GbSteml.Controls.Add(this.label15);
-                this.GbSteml.Enabled = false;
-                this.GbSteml.Location = new System.Drawing.Point(14, 315);
-                this.GbSteml.Name = "GbSteml";
-                this.GbSteml.Size = new System.Drawing.Size(430, 150);
-                this.GbSteml.TabIndex = 93;
-                this.GbSteml.TabStop = false;
+                this.GbStemi.Controls.Add(this.CbAdmissionType);
+                this.GbStemi.Controls.Add(this.DtpInterveneNurserTime);
+                this.GbStemi.Controls.Add(this.DtpInterveneDoctorTime);
+                this.GbStemi.Controls.Add(this.DtpAdmissionTime);
+                this.GbStemi.Controls.Add(this.label20);
+                this.GbStemi.Controls.Add(this.label19);
+                this.GbStemi.Controls.Add(this.label18);
+                this.GbStemi.Controls.Add(this.label15);
+                this.GbStemi.Enabled = false;
+                this.GbStemi.Location = new System.Drawing.Point(14, 315);
+                this.GbStemi.Name = "GbStemi";
+                this.GbStemi.Size = new System.Drawing.Size(430, 150);
+                this.GbStemi.TabIndex = 93;
+                this.GbStemi.TabStop = false;
                 // 
                 // CbAdmissionType
                 // 
@@ -1622,16 +1622,16 @@ namespace com.soltalin.BaseForm
                 this.label4.TabIndex = 23;
                 this.label4.Text = "手术名称";
                 // 
-                // CbSteml
+                // CbStemi
                 // 
-                this.CbSteml.AutoSize = true;
-                this.CbSteml.Location = new System.Drawing.Point(14, 299);
-                this.CbSteml.Name = "CbSteml";
-                this.CbSteml.Size = new System.Drawing.Size(54, 16);
-                this.CbSteml.TabIndex = 92;
-                this.CbSteml.Text = "STEMI";
-                this.CbSteml.UseVisualStyleBackColor = true;
-                this.CbSteml.CheckedChanged += new System.EventHandler(this.CbSteml_CheckedChanged);
+                this.CbStemi.AutoSize = true;
+                this.CbStemi.Location = new System.Drawing.Point(14, 299);
+                this.CbStemi.Name = "CbStemi";
+                this.CbStemi.Size = new System.Drawing.Size(54, 16);
+                this.CbStemi.TabIndex = 92;
+                this.CbStemi.Text = "STEMI";
+                this.CbStemi.UseVisualStyleBackColor = true;
+                this.CbStemi.CheckedChanged += new System.EventHandler(this.CbStemi_CheckedChanged);
                 // 
                 // TbPatientIndex
                 // 
@@ -1831,8 +1831,8 @@ namespace com.soltalin.BaseForm
                 this.CmsPhysician.ResumeLayout(false);
                 ((System.ComponentModel.ISupportInitialize)(this.DgvTech)).EndInit();
                 this.CmsTech.ResumeLayout(false);
-                this.GbSteml.ResumeLayout(false);
-                this.GbSteml.PerformLayout();
+                this.GbStemi.ResumeLayout(false);
+                this.GbStemi.PerformLayout();
                 this.ResumeLayout(false);
 
 			   
@@ -1873,19 +1873,19 @@ namespace com.soltalin.BaseForm
 		private Label label3;
 		private Label label2;
 		private Label label1;
-		private GroupBox GbSteml;
+		private GroupBox GbStemi;
 		private Label label20;
 		private Label label19;
 		private Label label18;
 		private Label label15;
-		private CheckBox CbSteml;
+		private CheckBox CbStemi;
 		private DateTimePicker DtpInterveneNurserTime;
 		private DateTimePicker DtpInterveneDoctorTime;
 		private DateTimePicker DtpAdmissionTime;
 		private DataGridViewX DgvExamine;
 		private ToolStripMenuItem TsmiExamineEdit;
 		private ToolStripMenuItem TsmiDoctorEdit;
-		private ToolStripMenuItem TsmiExmineDelete;
+		private ToolStripMenuItem TsmiExamineDelete;
 		private ToolStripMenuItem TsmiExamineAdd;
 		private DataGridViewTextBoxColumn Column1;
 		private DataGridViewTextBoxColumn Column2;

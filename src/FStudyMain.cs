@@ -28,7 +28,7 @@ namespace com.soltalin.BaseForm {
             NewForm11.Text = "患者信息首页";
             // Closing the patient-information page closes the whole study screen, not just its
             // tab.
-            NewForm11.FormClosed += new FormClosedEventHandler(myFormCloedEvent);
+            NewForm11.FormClosed += new FormClosedEventHandler(myFormClosedEvent);
             NewForm11.Parent = panel1;
             panel1.Controls.Add(NewForm11);
             tabControl1.TabPages.Add("患者信息首页");
@@ -40,7 +40,7 @@ namespace com.soltalin.BaseForm {
         /// Closing this window also runs FStudyMain_FormClosing, so every open module is closed and
         /// open rows get a leave time.
         /// </summary>
-        void myFormCloedEvent(object sender, EventArgs e) {
+        void myFormClosedEvent(object sender, EventArgs e) {
             Close();
         }
         private void listView1_Click(object sender, EventArgs e) {
@@ -195,7 +195,7 @@ namespace com.soltalin.BaseForm {
             // front). The patient page is unhooked first: its close would close this window again
             // and empty the panel under this loop.
             for(int i = panel1.Controls.Count-1;i>=0;i--) {
-               ((Form)panel1.Controls[i]).FormClosed -= myFormCloedEvent;
+               ((Form)panel1.Controls[i]).FormClosed -= myFormClosedEvent;
                ((Form)panel1.Controls[i]).Close();
             }
             tabControl1.TabPages.Clear();

@@ -10,7 +10,7 @@ namespace com.soltalin.BaseForm
         /// <summary>
         /// 节点代码
         /// </summary>
-        public int nDictoCode;
+        public int nDictCode;
         /// <summary>
         /// 节点名称
         /// </summary>

@@ -68,7 +68,7 @@ namespace BaseForm.Tests
                 examine[0, 0].Value = "经皮冠状动脉介入术";
                 examine.CurrentCell = examine[2, 0];
                 Helpers.Call(input, "TsmiDoctorEdit_Click", null, EventArgs.Empty);
-                Helpers.Get<CheckBox>(input, "CbSteml").Checked = true;
+                Helpers.Get<CheckBox>(input, "CbStemi").Checked = true;
                 Helpers.Get<com.soltalin.CheckComboBox.CheckComboBox>(input, "CbAdmissionType").Text = "急诊";
                 Helpers.Get<DateTimePicker>(input, "DtpAdmissionTime").Value = new DateTime(2026, 12, 1, 8, 30, 0);
                 Helpers.Get<ToolStripButton>(input, "tsbSave").PerformClick();
@@ -112,7 +112,7 @@ namespace BaseForm.Tests
                 var tech = Helpers.Get<DataGridView>(input, "DgvTech");
                 examine[0, 0].Value = "冠状动脉造影术";
                 examine.CurrentCell = examine[2, 0];
-                Helpers.Call(input, "TsmiExmineDelete_Click", null, EventArgs.Empty);
+                Helpers.Call(input, "TsmiExamineDelete_Click", null, EventArgs.Empty);
                 Helpers.Call(input, "TsmiExamineAdd_Click", null, EventArgs.Empty);
                 Assert.Equal(2, examine.Rows.Count);
                 examine[0, 0].Value = "经皮冠状动脉介入术";
