@@ -192,12 +192,12 @@ namespace com.soltalin.BaseForm
             // unless the join yields exactly one row.
             if (m_nDetailIndex>0)
             {
-                DataTable dt_1=SQLDBBase.ExecuteDataTable("select a.*,b.*  from CisEquipment a ,CoronaryEquipmentDetail b where a.EquipmentIndex=b.EquipmentIndex and b.DetailIndex="
+                DataTable dtLink=SQLDBBase.ExecuteDataTable("select a.*,b.*  from CisEquipment a ,CoronaryEquipmentDetail b where a.EquipmentIndex=b.EquipmentIndex and b.DetailIndex="
                     +nDetailIndex.ToString());
                 m_nEquipmentIndex = -1;
-                if (dt_1!=null && dt_1.Rows.Count==1)
+                if (dtLink!=null && dtLink.Rows.Count==1)
                 {
-                    m_nEquipmentIndex = Convert.ToInt32(dt_1.Rows[0]["EquipmentIndex"]);
+                    m_nEquipmentIndex = Convert.ToInt32(dtLink.Rows[0]["EquipmentIndex"]);
                 }
             }
 

@@ -28,7 +28,7 @@ namespace com.soltalin.BaseForm
             this.TbResult = new System.Windows.Forms.TextBox();
             this.BtnOk = new System.Windows.Forms.Button();
             this.BtnClose = new System.Windows.Forms.Button();
-            this.BtnConfirm = new System.Windows.Forms.Button();
+            this.BtnClear = new System.Windows.Forms.Button();
             this.LbResult = new System.Windows.Forms.ListBox();
             this.SuspendLayout();
             // 
@@ -74,15 +74,15 @@ namespace com.soltalin.BaseForm
             this.BtnClose.UseVisualStyleBackColor = true;
             this.BtnClose.Click += new System.EventHandler(this.BtnClose_Click);
             // 
-            // BtnConfirm
+            // BtnClear
             // 
-            this.BtnConfirm.Location = new System.Drawing.Point(508, 7);
-            this.BtnConfirm.Name = "BtnConfirm";
-            this.BtnConfirm.Size = new System.Drawing.Size(75, 23);
-            this.BtnConfirm.TabIndex = 19;
-            this.BtnConfirm.Text = "清除";
-            this.BtnConfirm.UseVisualStyleBackColor = true;
-            this.BtnConfirm.Click += new System.EventHandler(this.BtnConfirm_Click);
+            this.BtnClear.Location = new System.Drawing.Point(508, 7);
+            this.BtnClear.Name = "BtnClear";
+            this.BtnClear.Size = new System.Drawing.Size(75, 23);
+            this.BtnClear.TabIndex = 19;
+            this.BtnClear.Text = "清除";
+            this.BtnClear.UseVisualStyleBackColor = true;
+            this.BtnClear.Click += new System.EventHandler(this.BtnClear_Click);
             // 
             // LbResult
             // 
@@ -102,7 +102,7 @@ namespace com.soltalin.BaseForm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 659);
             this.Controls.Add(this.LbResult);
-            this.Controls.Add(this.BtnConfirm);
+            this.Controls.Add(this.BtnClear);
             this.Controls.Add(this.BtnClose);
             this.Controls.Add(this.BtnOk);
             this.Controls.Add(this.TbResult);
@@ -122,7 +122,7 @@ namespace com.soltalin.BaseForm
         private System.Windows.Forms.TextBox TbResult;
         private System.Windows.Forms.Button BtnOk;
         private System.Windows.Forms.Button BtnClose;
-        private System.Windows.Forms.Button BtnConfirm;
+        private System.Windows.Forms.Button BtnClear;
         private System.Windows.Forms.ListBox LbResult;
     }
 }

@@ -290,7 +290,7 @@ namespace com.soltalin.BaseForm
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void BtnConfirm_Click(object sender, EventArgs e)
+        private void BtnClear_Click(object sender, EventArgs e)
         {
             // The list is emptied before unchecking. Each node that was checked then raises
             // AfterCheck, which rebuilds both displays from the empty list.

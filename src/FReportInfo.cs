@@ -178,21 +178,21 @@ namespace com.soltalin.BaseForm
                 return;
             if (node.Level == 0)
                 return;
-            string data = "";
-            string str2 = "";
+            string sFieldAbbr = "";
+            string sAncestorNames = "";
             
             NodeData nodeData;
 
             TreeNode tmpNode;
             // Walks from the clicked node up to the nearest node, itself included, with nIsKeyDict
-            // == 1. Along the way, str2 collects the names of the ancestors passed, key node
-            // included, outermost first. If no key node lies on the path, nothing is saved.
+            // == 1. Along the way, sAncestorNames collects the names of the ancestors passed, key
+            // node included, outermost first. If no key node lies on the path, nothing is saved.
             for (tmpNode = node; tmpNode != null; tmpNode = tmpNode.Parent)
             { 
                 nodeData = (NodeData)tmpNode.Tag;
                 if (tmpNode != node)
                 {
-                    str2 = nodeData.sDictName + str2;
+                    sAncestorNames = nodeData.sDictName + sAncestorNames;
                 }
                 if (nodeData.nIsKeyDict == 1)
                 {
@@ -200,7 +200,7 @@ namespace com.soltalin.BaseForm
                 }
             }
 
-            TreeNode tmpnNode = tmpNode;
+            TreeNode tnKeyNode = tmpNode;
 
             // FieldAbbr is the sDictAbbr chain from the root down to the key node, joined by "_".
             // For example, root "a", child "b" and key "c" give "a_b_c". The root carries
@@ -209,12 +209,12 @@ namespace com.soltalin.BaseForm
             if (tmpNode != null)
             {
                 nodeData = (NodeData)tmpNode.Tag;
-                data = nodeData.sDictAbbr;
+                sFieldAbbr = nodeData.sDictAbbr;
                 tmpNode = tmpNode.Parent;
                 for (; tmpNode != null; tmpNode = tmpNode.Parent)
                 {
                     nodeData = (NodeData)tmpNode.Tag;
-                    data = nodeData.sDictAbbr + "_" + data;
+                    sFieldAbbr = nodeData.sDictAbbr + "_" + sFieldAbbr;
                 }
             }
             else
@@ -223,22 +223,22 @@ namespace com.soltalin.BaseForm
             }
             // LoadSubMenu wraps the unit in pipes in the node text. A key node whose unit is "全套"
             // therefore opens the template dialog for the key node instead of the clicked item.
-            if (tmpnNode != null && tmpnNode.Text.Contains("|全套|"))
+            if (tnKeyNode != null && tnKeyNode.Text.Contains("|全套|"))
             {
-                nodeData = (NodeData)tmpnNode.Tag;
+                nodeData = (NodeData)tnKeyNode.Tag;
                 FReportTemplateInput2 input2 = new FReportTemplateInput2();
                 if (input2.DoEdit(nodeData.nDictCode.ToString(), nodeData.sDictName))
                 {
                     if (input2.ShowDialog() == DialogResult.OK)
                     {
-                        this.DoSaveDict(input2.GetReportTemplateInput(), data);
+                        this.DoSaveDict(input2.GetReportTemplateInput(), sFieldAbbr);
                     }
                 }
             }
             else
             {
                 nodeData = (NodeData)node.Tag;
-                string tmp = str2 + nodeData.sDictName;
+                string tmp = sAncestorNames + nodeData.sDictName;
                 if (nodeData.sFieldUnit.Trim() != "")
                 {
                     tmp = tmp + "|" +nodeData.sFieldUnit.Trim()+ "|";
@@ -248,12 +248,12 @@ namespace com.soltalin.BaseForm
                 // "name", "unit" and "". Items with a unit therefore go through the input dialog.
                 if (strArray.Count<string>() > 1)
                 {
-                    FReportTemplateInput input3 = new FReportTemplateInput();
-                    input3.SetReportTemplateInput(nodeData.nDictCode.ToString(), tmp);
-                    if (input3.ShowDialog() == DialogResult.OK)
+                    FReportTemplateInput input = new FReportTemplateInput();
+                    input.SetReportTemplateInput(nodeData.nDictCode.ToString(), tmp);
+                    if (input.ShowDialog() == DialogResult.OK)
                     {
-                        string str5 = input3.GetReportTemplateInput();
-                        this.DoSaveDict(str5, data);
+                        string str5 = input.GetReportTemplateInput();
+                        this.DoSaveDict(str5, sFieldAbbr);
                     }
                 }
                 else
@@ -267,7 +267,7 @@ namespace com.soltalin.BaseForm
                     else
                     {
                         // At level 1 the saved text is the node's own name, without the ancestor
-                        // prefix gathered in str2.
+                        // prefix gathered in sAncestorNames.
                         if (node.Level == 1)
                         {
                             nodeData = (NodeData)node.Tag;
@@ -278,7 +278,7 @@ namespace com.soltalin.BaseForm
                             nodeData = (NodeData)node.Parent.Tag;
                             string str6 = nodeData.sDictName;
                         }
-                        this.DoSaveDict(tmp, data);
+                        this.DoSaveDict(tmp, sFieldAbbr);
                     }
                 }
             }
@@ -375,14 +375,14 @@ namespace com.soltalin.BaseForm
             // hold the privilege for the menu named sModuleName. No edit session with a null
             // Leavedate may be open for this study and module from this IP address. If any check
             // fails, sOperType stays "查看".
-            DataTable strStatus = SQLDBBase.ExecuteDataTable("select * from CisReport where status=2 and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "'");
-            if (strStatus == null || strStatus.Rows.Count < 1)
+            DataTable dtCheck = SQLDBBase.ExecuteDataTable("select * from CisReport where status=2 and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "'");
+            if (dtCheck == null || dtCheck.Rows.Count < 1)
             {
-                strStatus = SQLDBBase.ExecuteDataTable("select m.*,p.UserCode from pub_Menu as m ,pub_userPrivilege as p where m.menucode = p.menucode and p.usercode = '" + SqlText(com.soltalin.SysData.UserCode) + "' and m.MenuName='" + sModuleName + "'");
-                if (strStatus != null && strStatus.Rows.Count > 0)
+                dtCheck = SQLDBBase.ExecuteDataTable("select m.*,p.UserCode from pub_Menu as m ,pub_userPrivilege as p where m.menucode = p.menucode and p.usercode = '" + SqlText(com.soltalin.SysData.UserCode) + "' and m.MenuName='" + sModuleName + "'");
+                if (dtCheck != null && dtCheck.Rows.Count > 0)
                 {
-                    strStatus = SQLDBBase.ExecuteDataTable(" select * from studyOperateList where Leavedate is  null and OperateType = '编辑' and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "' and ModuleName='" + sModuleName + "' and IPAddress='" + SqlText(com.soltalin.SysData.IPAddress) + "'");
-                    if (strStatus == null || strStatus.Rows.Count < 1)
+                    dtCheck = SQLDBBase.ExecuteDataTable(" select * from studyOperateList where Leavedate is  null and OperateType = '编辑' and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "' and ModuleName='" + sModuleName + "' and IPAddress='" + SqlText(com.soltalin.SysData.IPAddress) + "'");
+                    if (dtCheck == null || dtCheck.Rows.Count < 1)
                     {
                         sOperType = "编辑";
                     }

@@ -289,17 +289,17 @@ namespace com.soltalin.BaseForm
 			items[++index] = new SQLDBBase.FieldDataItem("LeaveDate", DtpLeaveDate.Value.ToString(), SQLDBBase.FieldDataType.TYPE_DATE_TIME);
 
 			items[++index] = new SQLDBBase.FieldDataItem("Lab", CbLab.Text, SQLDBBase.FieldDataType.TYPE_TEXT);
-			string smsTech = "";
+			string sTech = "";
 			if (DgvTech.Rows.Count > 0)
 			{
 				// Row 0 is always taken, and later blank rows are dropped. Rows "X", "", "Y" save
 				// as "X|Y". A blank first row followed by "Y" saves as "|Y".
-				smsTech = DgvTech[0, 0].Value.ToString();
+				sTech = DgvTech[0, 0].Value.ToString();
 				for (int i = 1; i < DgvTech.Rows.Count; i++)
 				{
 					if (DgvTech[0, i].Value != null && DgvTech[0, i].Value.ToString() != "")
 					{
-						smsTech = smsTech + "|" + DgvTech[0, i].Value.ToString();
+						sTech = sTech + "|" + DgvTech[0, i].Value.ToString();
 					}
 				}
 			}
@@ -327,7 +327,7 @@ namespace com.soltalin.BaseForm
 					}
 				}
 			}
-			items[++index] = new SQLDBBase.FieldDataItem("Tech", smsTech, SQLDBBase.FieldDataType.TYPE_TEXT);
+			items[++index] = new SQLDBBase.FieldDataItem("Tech", sTech, SQLDBBase.FieldDataType.TYPE_TEXT);
 			items[++index] = new SQLDBBase.FieldDataItem("Physician", sPhysician, SQLDBBase.FieldDataType.TYPE_TEXT);
 			items[++index] = new SQLDBBase.FieldDataItem("Nurse", sNurse, SQLDBBase.FieldDataType.TYPE_TEXT);
 			items[++index] = new SQLDBBase.FieldDataItem("Stemi", (CbStemi.Checked ? 1 : 0), SQLDBBase.FieldDataType.TYPE_BIT);

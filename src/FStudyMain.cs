@@ -20,19 +20,19 @@ namespace com.soltalin.BaseForm {
             WindowState = FormWindowState.Maximized;
             tabControl1.TabPages.Clear();
             panel1.Controls.Clear();
-            FStudyInfo NewForm11 = new FStudyInfo();
-            NewForm11.DoEdit(SysData.AccessionNumber);
-            NewForm11.TopLevel = false;
-            NewForm11.FormBorderStyle = FormBorderStyle.None;
-            NewForm11.Dock = DockStyle.Fill;
-            NewForm11.Text = "患者信息首页";
+            FStudyInfo fStudyInfo = new FStudyInfo();
+            fStudyInfo.DoEdit(SysData.AccessionNumber);
+            fStudyInfo.TopLevel = false;
+            fStudyInfo.FormBorderStyle = FormBorderStyle.None;
+            fStudyInfo.Dock = DockStyle.Fill;
+            fStudyInfo.Text = "患者信息首页";
             // Closing the patient-information page closes the whole study screen, not just its
             // tab.
-            NewForm11.FormClosed += new FormClosedEventHandler(myFormClosedEvent);
-            NewForm11.Parent = panel1;
-            panel1.Controls.Add(NewForm11);
+            fStudyInfo.FormClosed += new FormClosedEventHandler(myFormClosedEvent);
+            fStudyInfo.Parent = panel1;
+            panel1.Controls.Add(fStudyInfo);
             tabControl1.TabPages.Add("患者信息首页");
-            NewForm11.Show();
+            fStudyInfo.Show();
             Text = SysData.GetTitle();
             pubPunc.LogInfo("患者信息");
         }
@@ -104,8 +104,8 @@ namespace com.soltalin.BaseForm {
                     xmlinfo.readXml();
                     for (int i = 0; i < this.panel1.Controls.Count; i++) {
                         if (this.panel1.Controls[i].Text == "冠脉造影") {
-                            FCoronary form2 = (FCoronary)this.panel1.Controls[i];
-                            form2.DoReadImageFromDatabase();
+                            FCoronary fCoronary = (FCoronary)this.panel1.Controls[i];
+                            fCoronary.DoReadImageFromDatabase();
                             break;
                         }
                     }
@@ -120,8 +120,8 @@ namespace com.soltalin.BaseForm {
                     xmlinfo.readXml();
                     for (int i = 0; i < this.panel1.Controls.Count; i++) {
                         if (this.panel1.Controls[i].Name == "FCoronary") {
-                            FCoronary form2 = (FCoronary)this.panel1.Controls[i];
-                            form2.DoReadImageFromDatabase();
+                            FCoronary fCoronary = (FCoronary)this.panel1.Controls[i];
+                            fCoronary.DoReadImageFromDatabase();
                             break;
                         }
                     }

@@ -32,19 +32,19 @@ namespace com.soltalin.BaseForm
                 doc.AppendChild(doc.CreateXmlDeclaration("1.0", "UTF-8", null));
                 // 创建节点   //根节点
                 DataTable lesions = SQLDBBase.ExecuteDataTable("select cd.* from CoronaryDetail as cd,Coronary as c where cd.CoronaryIndex=c.CoronaryIndex and c.AccessionNumber='" + SqlText(SysData.AccessionNumber) + "'");
-                XmlElement xe1 = doc.CreateElement("body");
-                doc.AppendChild(xe1);
+                XmlElement xeBody = doc.CreateElement("body");
+                doc.AppendChild(xeBody);
 
                 //创建一级节点
                 XmlElement xeStudyInfo = doc.CreateElement("StudyInfo");
                 // The study fields reach the tool as key='value' text inside the element, not as
                 // XML attributes. LesionCount is the number of CoronaryDetail rows.
                 xeStudyInfo.InnerText = "AccessionNumber='" + SysData.AccessionNumber + "' PatientID = '" + SysData.PatientID + "' PatientName = '" + SysData.PatientName + "' Sex = '" + SysData.Sex + "' ExamineName = '' LesionCount = '" + lesions.Rows.Count.ToString() + "'";
-                xe1.AppendChild(xeStudyInfo);
+                xeBody.AppendChild(xeStudyInfo);
 
                 XmlElement xeDSAVideo = doc.CreateElement("DSAVideo");
                 xeDSAVideo.InnerText = "";
-                xe1.AppendChild(xeDSAVideo);
+                xeBody.AppendChild(xeDSAVideo);
                 // The DSA list is every .dcm file in the relative Image folder, with no database
                 // lookup.
                 string[] files = Directory.GetFiles(Path.Combine("Image", ""), "*.dcm"); //遍历文件夹下的文件
@@ -57,7 +57,7 @@ namespace com.soltalin.BaseForm
 
                 XmlElement xeMPR = doc.CreateElement("Coronary");
                 xeMPR.InnerText = "";
-                xe1.AppendChild(xeMPR);
+                xeBody.AppendChild(xeMPR);
                 // Rows with an empty LesionName are the Coronary images, and rows with a name
                 // belong to lesions. A NULL LesionName matches neither query.
                 DataTable dtMPR = SQLDBBase.ExecuteDataTable("select * from PACSPrint where AccessionNumber='" + SqlText(SysData.AccessionNumber) + "' and len(LesionName)<1 ");
@@ -87,7 +87,7 @@ namespace com.soltalin.BaseForm
 
                     xeLesion.SetAttribute("LesionName", LesionName);
                     xeLesion.InnerText = "";
-                    xe1.AppendChild(xeLesion);
+                    xeBody.AppendChild(xeLesion);
 
                     string operations = lesions.Rows[i]["Clyj"].ToString();
                     string[] arrOperations = { "PCI", "FFR", "OCT", "IVUS" };
