@@ -68,7 +68,7 @@ namespace com.soltalin.BaseForm
             {
                 // Parsed only to validate the text; the raw text is what gets saved. An empty box
                 // throws, so it is rejected.
-                float fBgsj = System.Convert.ToSingle(TbBgsj.Text);
+                System.Convert.ToSingle(TbBgsj.Text);
             }
             catch (System.Exception)
             {
@@ -77,7 +77,7 @@ namespace com.soltalin.BaseForm
             }
             try
             {
-                float fFsjl = System.Convert.ToSingle(TbFsjl.Text);
+                System.Convert.ToSingle(TbFsjl.Text);
             }
             catch (System.Exception)
             {

@@ -39,7 +39,7 @@ namespace com.soltalin.BaseForm
 
             // Roots are rows under parent code 25 with the current DictAbbr. Single quotes are
             // doubled and a null DictAbbr is treated as empty.
-            DataTable menDt = com.soltalin.SQLDBBase.ExecuteDataTable("select * from pub_Dict where  ParentDictcode=25 and DictAbbr='" + (m_DictAbbr ?? "").Replace("'", "''") + "' order by ParentDictCode asc,DictIndex asc "); ;
+            DataTable menDt = SQLDBBase.ExecuteDataTable("select * from pub_Dict where  ParentDictcode=25 and DictAbbr='" + (m_DictAbbr ?? "").Replace("'", "''") + "' order by ParentDictCode asc,DictIndex asc ");
             for (int i = 0; i < menDt.Rows.Count; i++)
             {
                 string MenuName = menDt.Rows[i]["DictName"].ToString();
@@ -55,7 +55,7 @@ namespace com.soltalin.BaseForm
                 dtMenuNode.Tag = data;
                 tvDict.Nodes.Add(dtMenuNode);
                 //菜单
-                DataTable dtMenu = com.soltalin.SQLDBBase.ExecuteDataTable("select * from pub_Dict order by ParentDictCode asc,DictIndex asc ");
+                DataTable dtMenu = SQLDBBase.ExecuteDataTable("select * from pub_Dict order by ParentDictCode asc,DictIndex asc ");
 
                 //是否复选
                 tvDict.CheckBoxes = true;

@@ -159,7 +159,7 @@ namespace com.soltalin.BaseForm
         private void DoClearEdit()
         {
             CbFieldType.Text = "";
-            ((Control)CbFieldUnit).Text = "";
+            CbFieldUnit.Text = "";
             CbKeyDict.Checked = false;
             CbSysdict.Checked = false;
             RbAfter.Checked = true;
@@ -183,23 +183,23 @@ namespace com.soltalin.BaseForm
             nodeData.nParentDictCode = Convert.ToInt32(TbParentDictcode.Text);
             nodeData.sFieldDefaultValue = TbFieldDefaultValue.Text;
             nodeData.sFieldType = CbFieldType.Text;
-            nodeData.sFieldUnit = ((Control)CbFieldUnit).Text;
+            nodeData.sFieldUnit = CbFieldUnit.Text;
             nodeData.sDictAbbr = TbDictAbbr.Text;
             nodeData.sDictName = TbDictName.Text;
             nodeData.sFieldDefaultValue = TbFieldDefaultValue.Text;
         }
         private void GetFromNodeData(NodeData nodeData)
         {
-            RbBefore.Checked = nodeData.nDictPosition == 1 ? true : false;
-            CbKeyDict.Checked = nodeData.nIsKeyDict == 1 ? true : false;
-            CbSysdict.Checked = nodeData.nIsSysDict == 1 ? true : false;
+            RbBefore.Checked = nodeData.nDictPosition == 1;
+            CbKeyDict.Checked = nodeData.nIsKeyDict == 1;
+            CbSysdict.Checked = nodeData.nIsSysDict == 1;
             TbParentDictcode.Text = nodeData.nParentDictCode.ToString(); 
             TbFieldDefaultValue.Text=nodeData.sFieldDefaultValue;
             CbFieldType.Text=nodeData.sFieldType;
-            ((Control)CbFieldUnit).Text=nodeData.sFieldUnit;
+            CbFieldUnit.Text=nodeData.sFieldUnit;
             TbDictAbbr.Text=nodeData.sDictAbbr;
             TbDictName.Text=nodeData.sDictName;
-            TbDictCode.Text = nodeData.nDictCode.ToString(); ;
+            TbDictCode.Text = nodeData.nDictCode.ToString();
         }
         private bool ValidateData()
         {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using com.soltalin;
-using pubFunc = com.soltalin.SQLDBBase;
 using static com.soltalin.SQLDBBase;
 
 namespace com.soltalin.BaseForm
@@ -153,15 +152,15 @@ namespace com.soltalin.BaseForm
             string op = "查看";
             // A study with a CisReport row at status 2 stays view-only. Otherwise editing also
             // needs the menu privilege for this module.
-            DataTable qx = pubFunc.ExecuteDataTable("select * from CisReport where status=2 and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "'");
+            DataTable qx = SQLDBBase.ExecuteDataTable("select * from CisReport where status=2 and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "'");
             if (qx == null || qx.Rows.Count < 1)
             {
-                qx = pubFunc.ExecuteDataTable("select m.*,p.UserCode from pub_Menu as m, pub_userPrivilege as p where m.menucode = p.menucode and p.usercode = '" + SqlText(SysData.UserCode) + "' and m.MenuName='" + mn + "'");
+                qx = SQLDBBase.ExecuteDataTable("select m.*,p.UserCode from pub_Menu as m, pub_userPrivilege as p where m.menucode = p.menucode and p.usercode = '" + SqlText(SysData.UserCode) + "' and m.MenuName='" + mn + "'");
                 if (qx != null && qx.Rows.Count > 0)
                 {
                     // Editing is refused while another open edit session (no Leavedate) exists for
                     // this study and module from the same IP address.
-                    qx = pubFunc.ExecuteDataTable(" select * from studyOperateList where Leavedate is  null and OperateType = '编辑' and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "' and ModuleName='" + mn + "' and IPAddress='" + SqlText(SysData.IPAddress) + "'");
+                    qx = SQLDBBase.ExecuteDataTable(" select * from studyOperateList where Leavedate is  null and OperateType = '编辑' and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "' and ModuleName='" + mn + "' and IPAddress='" + SqlText(SysData.IPAddress) + "'");
                     if (qx == null || qx.Rows.Count < 1)
                     {
                         op = "编辑";
@@ -203,7 +202,7 @@ namespace com.soltalin.BaseForm
                 if (this.TbMainBarCode.Text.Length > 0 && this.TbMainBarCode.Text.Substring(0, 1) == "/")//耗材本地库中查找
                 {
                     string temp = TbMainBarCode.Text.Substring(1, TbMainBarCode.TextLength - 1);
-                    System.Data.DataTable dt = pubFunc.ExecuteDataTable("select top 1 e.*,t.* from EquipmentInner as e, EquipmentType as t  where e.EquipmentIndex=t.EquipmentIndex and t.MainBarCode='" + SqlText(temp) + "'");
+                    DataTable dt = SQLDBBase.ExecuteDataTable("select top 1 e.*,t.* from EquipmentInner as e, EquipmentType as t  where e.EquipmentIndex=t.EquipmentIndex and t.MainBarCode='" + SqlText(temp) + "'");
                     // "top 1" caps the result, so this only rejects an empty or failed lookup.
                     if (dt != null && dt.Rows.Count == 1)
                     {
@@ -231,7 +230,7 @@ namespace com.soltalin.BaseForm
                         _Records[++n] = new FieldDataItem("RecordCode", SysData.UserCode, FieldDataType.TYPE_TEXT);
                         _Records[++n] = new FieldDataItem("RecordName", SysData.UserName, FieldDataType.TYPE_TEXT);
 
-                        int result = pubFunc.InsertRecord("CISEquipment", n + 1, _Records);
+                        int result = SQLDBBase.InsertRecord("CISEquipment", n + 1, _Records);
                         if (result == 1)
                         {
                             DoClean();
@@ -244,11 +243,7 @@ namespace com.soltalin.BaseForm
                         // When no catalogue row matches, the query window opens, and the grid is
                         // refreshed whatever it returns.
                         FEquipmentInnerQuery f = new FEquipmentInnerQuery();
-                        if (f.ShowDialog() == DialogResult)
-                        {
-
-                        }
-                        
+                        f.ShowDialog();
                         DoRefresh();
                     }
                 }
@@ -309,7 +304,7 @@ namespace com.soltalin.BaseForm
 
                     // Only a result of 1 clears and refreshes. Otherwise the entered codes stay in
                     // place for another try.
-                    int result = pubFunc.InsertRecord("CISEquipment", n + 1, _Records);
+                    int result = SQLDBBase.InsertRecord("CISEquipment", n + 1, _Records);
                     if (result == 1)
                     {
                         DoClean();
@@ -347,7 +342,7 @@ namespace com.soltalin.BaseForm
         {
             // Cost is computed in the query as Number * price for the grid. Rows are sorted by
             // RecordDate ascending, so the newest entry is last.
-            DataTable dt = pubFunc.ExecuteDataTable("select *,cost=Number*price  from CISEquipment where  AccessionNumber='" + SqlText(SysData.AccessionNumber) + "' order by RecordDate asc");
+            DataTable dt = SQLDBBase.ExecuteDataTable("select *,cost=Number*price  from CISEquipment where  AccessionNumber='" + SqlText(SysData.AccessionNumber) + "' order by RecordDate asc");
             dataGridView1.DataSource = dt;
  
         }
@@ -388,7 +383,7 @@ namespace com.soltalin.BaseForm
             // updated.
             if (this.TbEquipmentIndex.Text == "")//插入
             {
-                int result = pubFunc.InsertRecord("CISEquipment", j + 1, _Records);
+                int result = SQLDBBase.InsertRecord("CISEquipment", j + 1, _Records);
                 if (result == 1)
                 {
                     DoClean();
@@ -401,7 +396,7 @@ namespace com.soltalin.BaseForm
                 // the end of the grid's date order.
                 _Records[++j] = new FieldDataItem("RecordDate", DateTime.Now, FieldDataType.TYPE_DATE_TIME);
                 _Records[++j] = new FieldDataItem("EquipmentIndex", TbEquipmentIndex.Text, FieldDataType.TYPE_NUMERIC);
-                int result = pubFunc.UpdateRecord("CISEquipment", j + 1, _Records);
+                int result = SQLDBBase.UpdateRecord("CISEquipment", j + 1, _Records);
                 if (result == 1)
                 {
                     DoClean();
@@ -444,7 +439,7 @@ namespace com.soltalin.BaseForm
                 string ord = dataGridView1["EquipmentIndex", index].Value.ToString();
 
                 string sql = "delete from CisEquipment where EquipmentIndex=" + ord;
-                int result2 = pubFunc.ExecuteSql(sql);
+                SQLDBBase.ExecuteSql(sql);
                 // The grid refreshes whatever the delete returned.
                 DoRefresh();
             }

@@ -71,7 +71,7 @@ namespace com.soltalin.BaseForm
 
         private void LoadSubMenu(DataTable dt, TreeNode ParentNode, string FatherCode)
         {
-            dt.DefaultView.RowFilter = "ParentDictCode=" + FatherCode ?? "";
+            dt.DefaultView.RowFilter = "ParentDictCode=" + FatherCode;
             // ToTable copies the filtered rows, because the recursive calls below reset RowFilter
             // on the same shared DefaultView. Iterating the view itself would change under this
             // loop.
@@ -246,14 +246,13 @@ namespace com.soltalin.BaseForm
                 string[] strArray = tmp.Split(new char[] { '|' });
                 // Split gives more than one part once a unit is appended: "name|unit|" splits into
                 // "name", "unit" and "". Items with a unit therefore go through the input dialog.
-                if (strArray.Count<string>() > 1)
+                if (strArray.Length > 1)
                 {
                     FReportTemplateInput input = new FReportTemplateInput();
                     input.SetReportTemplateInput(nodeData.nDictCode.ToString(), tmp);
                     if (input.ShowDialog() == DialogResult.OK)
                     {
-                        string str5 = input.GetReportTemplateInput();
-                        this.DoSaveDict(str5, sFieldAbbr);
+                        this.DoSaveDict(input.GetReportTemplateInput(), sFieldAbbr);
                     }
                 }
                 else
@@ -276,7 +275,6 @@ namespace com.soltalin.BaseForm
                         else if (node.Level >= 2)
                         {
                             nodeData = (NodeData)node.Parent.Tag;
-                            string str6 = nodeData.sDictName;
                         }
                         this.DoSaveDict(tmp, sFieldAbbr);
                     }
@@ -294,7 +292,7 @@ namespace com.soltalin.BaseForm
 
         public void DoSave()
         {
-            int idx = dataGridView1.Rows.Add();
+            dataGridView1.Rows.Add();
         }
 
         private void dataGridView1_DoubleClick(object sender, EventArgs e)
@@ -378,10 +376,10 @@ namespace com.soltalin.BaseForm
             DataTable dtCheck = SQLDBBase.ExecuteDataTable("select * from CisReport where status=2 and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "'");
             if (dtCheck == null || dtCheck.Rows.Count < 1)
             {
-                dtCheck = SQLDBBase.ExecuteDataTable("select m.*,p.UserCode from pub_Menu as m ,pub_userPrivilege as p where m.menucode = p.menucode and p.usercode = '" + SqlText(com.soltalin.SysData.UserCode) + "' and m.MenuName='" + sModuleName + "'");
+                dtCheck = SQLDBBase.ExecuteDataTable("select m.*,p.UserCode from pub_Menu as m ,pub_userPrivilege as p where m.menucode = p.menucode and p.usercode = '" + SqlText(SysData.UserCode) + "' and m.MenuName='" + sModuleName + "'");
                 if (dtCheck != null && dtCheck.Rows.Count > 0)
                 {
-                    dtCheck = SQLDBBase.ExecuteDataTable(" select * from studyOperateList where Leavedate is  null and OperateType = '编辑' and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "' and ModuleName='" + sModuleName + "' and IPAddress='" + SqlText(com.soltalin.SysData.IPAddress) + "'");
+                    dtCheck = SQLDBBase.ExecuteDataTable(" select * from studyOperateList where Leavedate is  null and OperateType = '编辑' and  AccessionNumber = '" + SqlText(SysData.AccessionNumber) + "' and ModuleName='" + sModuleName + "' and IPAddress='" + SqlText(SysData.IPAddress) + "'");
                     if (dtCheck == null || dtCheck.Rows.Count < 1)
                     {
                         sOperType = "编辑";

@@ -97,7 +97,6 @@ namespace com.soltalin.BaseForm
             }
             #endregion
 
-            sSql = "";
             return true;
         }
 

@@ -59,8 +59,7 @@ namespace com.soltalin.BaseForm {
             // just reselected.
             pubPunc.LogInfo(item.Text);
             if(item.Text == "冠脉造影") {
-                FCoronary NewForm12 = new FCoronary();
-                frmTemp = NewForm12;
+                frmTemp = new FCoronary();
             }
             if(item.Text == "护理评估") {
                 // The same FReportInfo class serves three list entries. They differ only in the
@@ -77,20 +76,16 @@ namespace com.soltalin.BaseForm {
                 frmTemp = new FReportInfo();
             }
             if (item.Text == "耗材记录") {
-                FEquipment NewForm14 = new FEquipment();
-                frmTemp = NewForm14;
+                frmTemp = new FEquipment();
             }
             if (item.Text == "手术日志") {
-                FReportInfoList NewForm16 = new FReportInfoList();
-                frmTemp = NewForm16;
+                frmTemp = new FReportInfoList();
             }
             if (item.Text == "操作记录") {
-                FStudyOperateList NewForm16 = new FStudyOperateList();
-                frmTemp = NewForm16;
+                frmTemp = new FStudyOperateList();
             }
             if (item.Text == "报告模板") {
-                FReportDesigner NewForm15 = new FReportDesigner();
-                frmTemp = NewForm15;
+                frmTemp = new FReportDesigner();
             }
 
             // Image viewing runs as a modal dialog, not as a tab. The XML is written before the

@@ -84,7 +84,7 @@ namespace com.soltalin.BaseForm
                 {
                     // Empty operation names are skipped, but i still advances, so the surgeon at
                     // the same position stays paired.
-                    if (sArrExamineName[i].ToString()!="")
+                    if (sArrExamineName[i]!="")
                     {
                         ListViewItem lvitem = new ListViewItem();
                         // The row number comes from the list count, not i, so skipped entries
