@@ -8,14 +8,12 @@ using System.Windows.Forms;
 namespace com.soltalin.CheckComboBox
 {
     /// <summary>
-    /// How the combo box is chosen from. Every name but CheckComboBox is the plain single choice.
+    /// How the combo box is chosen from.
     /// </summary>
     public enum ComboType
     {
-        UID = 0,
+        /// <summary>One item is chosen; it is the text.</summary>
         NameString = 0,
-        IListSource = 0,
-        user = 0,
         /// <summary>Several items can be ticked; the ticked ones, joined with ',', are the text.</summary>
         CheckComboBox = 1
     }
@@ -35,7 +33,7 @@ namespace com.soltalin.CheckComboBox
         public event myComboTextChanged ComboTextChanged;
 
         string m_sComboUID = "";
-        ComboType m_ComboType = ComboType.UID;
+        ComboType m_ComboType = ComboType.NameString;
         bool m_bReadOnly;
         int m_nMaxDropDownHeight;
         /// <summary>The text before the list was dropped down: what choosing an item ticks into.</summary>

@@ -364,7 +364,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbJwzjlx
             // 
-            this.CbJwzjlx.ComboType = 0;
+            this.CbJwzjlx.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbJwzjlx.ComboUID = "";
             this.CbJwzjlx.Enable = true;
             this.CbJwzjlx.Location = new System.Drawing.Point(650, 117);
@@ -377,7 +377,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbJwzj
             // 
-            this.CbJwzj.ComboType = 0;
+            this.CbJwzj.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbJwzj.ComboUID = "";
             this.CbJwzj.Enable = true;
             this.CbJwzj.Location = new System.Drawing.Point(497, 117);
@@ -390,7 +390,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbJrzl
             // 
-            this.CbJrzl.ComboType = 0;
+            this.CbJrzl.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbJrzl.ComboUID = "";
             this.CbJrzl.Enable = true;
             this.CbJrzl.Location = new System.Drawing.Point(371, 117);
@@ -404,7 +404,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbFzxg
             // 
-            this.CbFzxg.ComboType = 0;
+            this.CbFzxg.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbFzxg.ComboUID = "";
             this.CbFzxg.Enable = true;
             this.CbFzxg.Location = new System.Drawing.Point(195, 117);
@@ -417,7 +417,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbBbfx
             // 
-            this.CbBbfx.ComboType = 0;
+            this.CbBbfx.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbBbfx.ComboUID = "";
             this.CbBbfx.Enable = true;
             this.CbBbfx.Location = new System.Drawing.Point(25, 117);
@@ -430,7 +430,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbTimi
             // 
-            this.CbTimi.ComboType = 0;
+            this.CbTimi.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbTimi.ComboUID = "";
             this.CbTimi.Enable = true;
             this.CbTimi.Location = new System.Drawing.Point(650, 49);
@@ -443,7 +443,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbBbtd
             // 
-            this.CbBbtd.ComboType = 0;
+            this.CbBbtd.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbBbtd.ComboUID = "";
             this.CbBbtd.Enable = true;
             this.CbBbtd.Location = new System.Drawing.Point(195, 49);
@@ -456,7 +456,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbBbbw
             // 
-            this.CbBbbw.ComboType = 0;
+            this.CbBbbw.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbBbbw.ComboUID = "";
             this.CbBbbw.Enable = true;
             this.CbBbbw.Location = new System.Drawing.Point(25, 49);

@@ -139,7 +139,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbGmysx
             // 
-            this.CbGmysx.ComboType = com.soltalin.CheckComboBox.ComboType.UID;
+            this.CbGmysx.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbGmysx.ComboUID = "";
             this.CbGmysx.Enable = true;
             this.CbGmysx.Location = new System.Drawing.Point(107, 66);

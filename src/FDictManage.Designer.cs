@@ -159,7 +159,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbFieldUnit
             // 
-            this.CbFieldUnit.ComboType = 0;
+            this.CbFieldUnit.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbFieldUnit.ComboUID = "";
             this.CbFieldUnit.Enable = true;
             ((System.Windows.Forms.Control)this.CbFieldUnit).Location = new System.Drawing.Point(131, 153);

@@ -283,7 +283,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbSysfcg
             // 
-            CbSysfcg.ComboType = CheckComboBox.ComboType.IListSource;
+            CbSysfcg.ComboType = CheckComboBox.ComboType.NameString;
             CbSysfcg.ComboUID = "";
             CbSysfcg.Enable = true;
             CbSysfcg.Location = new System.Drawing.Point(113, 52);

@@ -650,7 +650,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbAdmissionType
             // 
-            this.CbAdmissionType.ComboType = CheckComboBox.ComboType.user;
+            this.CbAdmissionType.ComboType = CheckComboBox.ComboType.NameString;
             this.CbAdmissionType.ComboUID = "";
             this.CbAdmissionType.Enable = true;
             this.CbAdmissionType.Enabled = false;

@@ -289,7 +289,7 @@ namespace com.soltalin.BaseForm
 			// CbItemValue
 			// 
 			this.CbItemValue.ComboUID = "";
-			this.CbItemValue.ComboType = 0;
+			this.CbItemValue.ComboType = CheckComboBox.ComboType.NameString;
 			this.CbItemValue.Location = new System.Drawing.Point(46, 127);
 			this.CbItemValue.Name = "CbItemValue";
 			this.CbItemValue.Size = new System.Drawing.Size(279, 29);

@@ -121,7 +121,7 @@ namespace com.soltalin.BaseForm
             // 
             // CbExamineType
             // 
-            this.CbExamineType.ComboType = 0;
+            this.CbExamineType.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.CbExamineType.ComboUID = "";
             this.CbExamineType.Enable = true;
             this.CbExamineType.Location = new System.Drawing.Point(423, 196);
@@ -134,7 +134,7 @@ namespace com.soltalin.BaseForm
             // 
             // cbLab
             // 
-            this.cbLab.ComboType = 0;
+            this.cbLab.ComboType = com.soltalin.CheckComboBox.ComboType.NameString;
             this.cbLab.ComboUID = "";
             this.cbLab.Enable = true;
             this.cbLab.Location = new System.Drawing.Point(606, 195);

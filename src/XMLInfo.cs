@@ -93,7 +93,7 @@ namespace com.soltalin.BaseForm
                     string[] arrOperations = { "PCI", "FFR", "OCT", "IVUS" };
                     // This is a substring search of Clyj. PCI is looked up by its Chinese label
                     // but written and matched on images as PCI.
-                    for (int j = 0; j < 4; j++)
+                    for (int j = 0; j < arrOperations.Length; j++)
                     {
                         string str = arrOperations[j];
                         if (str == "PCI")

@@ -161,7 +161,7 @@ namespace BaseForm.Tests
                 choose(3);
                 Assert.Equal("0级", combo.Text);
                 Assert.Equal("0级", seen.Last());
-                combo.ComboType = ComboType.UID;
+                combo.ComboType = ComboType.NameString;
                 combo.Text = "否";
                 Assert.Equal("否", seen.Last());
             }
