@@ -37,14 +37,14 @@ namespace com.soltalin.BaseForm
         /// </summary>
         public bool DoEdit(int nCoronaryIndex)
         {
-            string tmp = "select  * from Coronary where CoronaryIndex = '" + nCoronaryIndex + "'";
+            string sSql = "select  * from Coronary where CoronaryIndex = '" + nCoronaryIndex + "'";
             // Kept even when no row is found, so a later save looks up this index and inserts if
             // it is still absent.
             m_nCoronaryIndex = nCoronaryIndex;
-            DataTable dt = SQLDBBase.ExecuteDataTable(tmp);
+            DataTable dt = SQLDBBase.ExecuteDataTable(sSql);
             // Rows[0] is read only after the existence check, so an empty result never reaches the
             // indexer.
-            if (SQLDBBase.RecordExists(tmp))
+            if (SQLDBBase.RecordExists(sSql))
             {
                 CbGmysx.Text = dt.Rows[0]["Gmysx"].ToString();
                 CbCzxg.Text = dt.Rows[0]["Czxg"].ToString();

@@ -1,9 +1,7 @@
 namespace com.soltalin.BaseForm
 {
     /// <summary>
-    /// Plain mutable holder with public fields and no validation: nothing here links
-    /// nParentDictCode to an existing node or keeps nDictLevel consistent with the parent, so
-    /// callers building or editing the tree must keep those in agreement themselves.
+    /// One pub_Dict row, kept in the Tag of its node in a dictionary tree.
     /// </summary>
     public class NodeData
     {
