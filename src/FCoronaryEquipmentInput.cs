@@ -252,8 +252,8 @@ namespace com.soltalin.BaseForm
 
                 // Every ticked row must carry a value in the hidden EquipmentIndex column, or
                 // ToString is called on null.
-                string sCoronaryEquipmentIndex=DgvEquipment.Rows[i].Cells["EquipmentIndex"].Value.ToString(); 
-                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentIndex", sCoronaryEquipmentIndex, SQLDBBase.FieldDataType.TYPE_NUMERIC);
+                string sEquipmentIndex=DgvEquipment.Rows[i].Cells["EquipmentIndex"].Value.ToString(); 
+                fieldDataItems[iField += 1] = new SQLDBBase.FieldDataItem("EquipmentIndex", sEquipmentIndex, SQLDBBase.FieldDataType.TYPE_NUMERIC);
 
 
                 // A row whose insert does not return 1 is named in a message. The loop moves on,
