@@ -272,10 +272,6 @@ namespace com.soltalin.BaseForm
                             nodeData = (NodeData)node.Tag;
                             tmp = nodeData.sDictName;
                         }
-                        else if (node.Level >= 2)
-                        {
-                            nodeData = (NodeData)node.Parent.Tag;
-                        }
                         this.DoSaveDict(tmp, sFieldAbbr);
                     }
                 }
